@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
-using הפעלת_תוכנה;
 using System.Threading;
 using System.Windows.Forms;
 using System.Globalization;
