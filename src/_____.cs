@@ -455,17 +455,17 @@ namespace מחשבון_רמז_2
             {
                 if (digit > 0)
                 {
-                    if (listsAll.Count > 2)
+                    if (listsAll.Count >= 2 && digit == 10)
                     {
-                        if (listsAll[0] == 5 && listsAll[1] == 10)
+                        if (listsAll[listsAll.Count - 1] == 5 && listsAll[listsAll.Count - 2] == 10)
                         {
                             word += "טו";
-                            continue;
+                            break;
                         }
-                        if (listsAll[0] == 6 && listsAll[1] == 10)
+                        if (listsAll[listsAll.Count - 1] == 6 && listsAll[listsAll.Count - 2] == 10)
                         {
                             word += "טז";
-                            continue;
+                            break;
                         }
                     }
                     word += ((רגיל_ללא_סופיות)Enum.Parse(typeof(רגיל_ללא_סופיות), digit.ToString()));
@@ -670,9 +670,9 @@ namespace מחשבון_רמז_2
 
             total = מספר_לספרות(number).Sum();
 
-            if (SmallSmall > 9)
+            if (total > 9)
             {
-                return קטן_קטן_ללא_סופיות(SmallSmall);
+                return קטן_קטן_ללא_סופיות(total);
             }
 
             return total;
@@ -1722,7 +1722,7 @@ namespace מחשבון_רמז_2
                 case 'ף':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "נ";
+                        letterAfter = "ע";
                     }
                     else if (method == "האר\"י")
                     {
