@@ -9,14 +9,18 @@ namespace מחשבון_רמז_2.Tests
 {
     public class ליבה
     {
-        // The combo Tags of the rules tabs with the first item of each, as the main window starts.
-        static Dictionary<string, string> כללים_ראשונים() => new Dictionary<string, string>
+        // The combo Tags of the rules tabs and their items; the main window starts with the first item of each.
+        static readonly string[][] פריטים =
         {
-            { "א", "אלף" }, { "ב", "בית" }, { "ג", "גימל" }, { "ד", "דלת" }, { "ה", "הי" }, { "ו", "ויו" },
-            { "ז", "זין" }, { "ח", "חית" }, { "ט", "טית" }, { "ל", "למד" }, { "ע", "עין" }, { "פ", "פי" },
-            { "צ", "צדי" }, { "ר", "ריש" }, { "ש", "שין" }, { "ת", "תיו" },
-            { "1", "אחד" }, { "2", "שתיים" }, { "3", "שלש" }, { "8", "שמונה" }, { "ש צד", "ימני" }
+            new[] { "א", "אלף", "אליף" }, new[] { "ב", "בית", "בת" }, new[] { "ג", "גימל", "גמל" }, new[] { "ד", "דלת", "דלית" },
+            new[] { "ה", "הי", "הא", "הה" }, new[] { "ו", "ויו", "ואו", "וו" }, new[] { "ז", "זין", "זיין" }, new[] { "ח", "חית", "חת" },
+            new[] { "ט", "טית", "טת" }, new[] { "ל", "למד", "למיד" }, new[] { "ע", "עין", "עיין" }, new[] { "פ", "פי", "פא", "פה" },
+            new[] { "צ", "צדי", "צדיק" }, new[] { "ר", "ריש", "רש" }, new[] { "ש", "שין", "שן" }, new[] { "ת", "תיו", "תאו", "תו" },
+            new[] { "1", "אחד", "אחת" }, new[] { "2", "שתיים", "שניים" }, new[] { "3", "שלש", "שלוש" }, new[] { "8", "שמונה", "שמנה" },
+            new[] { "ש צד", "ימני", "שמאלי" }
         };
+
+        static Dictionary<string, string> כללים_ראשונים(int item = 0) => פריטים.ToDictionary(p => p[0], p => p[Math.Min(item + 1, p.Length - 1)]);
 
         static string תיקייה_זמנית()
         {
@@ -55,9 +59,23 @@ namespace מחשבון_רמז_2.Tests
         }
 
         [Fact]
-        public void כל_שיטת_חילוף_שווה_לגימטריה_של_המילה_שהיא_כותבת()
+        public void ערכי_האותיות_שווים_לגימטריה_של_המילים_שהחילופים_כותבים()
         {
             var calc = new חישוב();
+            // Every letter and digit with each spelling of the rules: the spelled-out counts are the gematria of the spelling.
+            string all = "אבגדהוזחטיכלמנסעפצקרשתךםןףץ 0123456789";
+            for (int item = 0; item < 3; item++)
+            {
+                var rules = כללים_ראשונים(item);
+                rules["ש צד"] = "ימני";
+                var r = calc.חשב_טקסט(all, rules);
+                var words = calc.חילופי_אותיות(all, rules, true);
+                Assert.Equal(calc.רגיל(words["מילוי"], rules), r["מילוי רגיל"]);
+                Assert.Equal(calc.גדול(words["מילוי"]), r["מילוי גדול"]);
+                Assert.Equal(calc.רגיל(words["מילוי ללא מילה"], rules), r["מילוי ללא מילה רגיל"]);
+                Assert.Equal(calc.גדול(words["מילוי ללא מילה"]), r["מילוי ללא מילה גדול"]);
+                Assert.Equal(calc.גדול(words["מילוי דמילוי"]), r["מילוי דמילוי גדול"]);
+            }
             foreach (char c in "אבגדהוזחטיכלמנסעפצקרשתךםןףץ")
             {
                 string l = c.ToString();
