@@ -29,7 +29,7 @@ namespace מחשבון_רמז_2
             {
                 // Here בראשית is the first portion, not the whole book, so it lists only the
                 // opening chapters, up to ו'. In פסוקים_לפרק the same string names the whole book.
-                case "בראשית": { return new string[] { "א'", "ב'", "ג'", "ד'", "ו'" }; }
+                case "בראשית": { return new string[] { "א'", "ב'", "ג'", "ד'", "ה'", "ו'" }; }
                 // A portion that starts partway through a chapter repeats that chapter. נח begins
                 // at ו', where בראשית ended, so neighbouring portions share their boundary
                 // chapter. Joining the lists of two portions gives that chapter twice.
@@ -73,7 +73,7 @@ namespace מחשבון_רמז_2
                 case "בהר": { return new string[] { "כ\"ו", "כ\"ז" }; }
                 // The last portion of ויקרא ends at כ"ז = 20+7 = 27, which matches the last
                 // chapter case for ויקרא in פסוקים_לפרק.
-                case "בחוקותי": { return new string[] { "כ\"ז", "כ\"ח" }; }
+                case "בחוקותי": { return new string[] { "כ\"ו", "כ\"ז" }; }
                 case "במדבר": { return new string[] { "א'", "ב'", "ג'", "ד'" }; }
                 case "נשא": { return new string[] { "ד'", "ה'", "ו'", "ז'", "ח'" }; }
                 case "בהעלתך": { return new string[] { "ח'", "ט'", "י'", "י\"א", "י\"ב", "י\"ג" }; }
@@ -136,7 +136,7 @@ namespace מחשבון_רמז_2
                 case "גיטין": { return בולל.הוספת_פסוקים_לרשימה("ט'").ToArray(); }
                 case "קידושין": { return בולל.הוספת_פסוקים_לרשימה("ד'").ToArray(); }
                 case "בבא קמא": { return בולל.הוספת_פסוקים_לרשימה("י'").ToArray(); }
-                case "בבא מציע": { return בולל.הוספת_פסוקים_לרשימה("י'").ToArray(); }
+                case "בבא מציעא": { return בולל.הוספת_פסוקים_לרשימה("י'").ToArray(); }
                 case "בבא בתרא": { return בולל.הוספת_פסוקים_לרשימה("י'").ToArray(); }
                 case "סנהדרין": { return בולל.הוספת_פסוקים_לרשימה("י\"א").ToArray(); }
                 case "מכות": { return בולל.הוספת_פסוקים_לרשימה("ג'").ToArray(); }
@@ -262,7 +262,7 @@ namespace מחשבון_רמז_2
                 case "גיטין": { return "ט'"; }
                 case "קידושין": { return "ד'"; }
                 case "בבא קמא": { return "י'"; }
-                case "בבא מציע": { return "י'"; }
+                case "בבא מציעא": { return "י'"; }
                 case "בבא בתרא": { return "י'"; }
                 case "סנהדרין": { return "י\"א"; }
                 case "מכות": { return "ג'"; }
@@ -1650,7 +1650,7 @@ namespace מחשבון_רמז_2
                             case "י'": { return "ח'"; }
                             case "י\"א": { return "ח'"; }
                             case "י\"ב": { return "ו'"; }
-                            case "י\"ג": { return "ח"; }
+                            case "י\"ג": { return "ח'"; }
                             case "י\"ד": { return "י'"; }
                             default: { break; }
                         }
@@ -1825,7 +1825,7 @@ namespace מחשבון_רמז_2
                             case "כ\"ז": { return "י\"ב"; }
                             case "כ\"ח": { return "י'"; }
                             case "כ\"ט": { return "ח'"; }
-                            case "ל'": { return "ד"; }
+                            case "ל'": { return "ד'"; }
                             default: { break; }
                         }
                         break;
