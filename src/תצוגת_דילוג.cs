@@ -58,6 +58,9 @@ namespace מחשבון_רמז_2
 					lblמילה.Text += word[mark];
 				}
 			}
+			// The הפוך kinds read the run from its end, so the found word is the marks read backwards.
+			if (kind.EndsWith("הפוך"))
+				lblמילה.Text = תוספות_למחלקות.הפוך(lblמילה.Text);
 		}
 
 		/// <summary>
