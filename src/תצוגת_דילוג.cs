@@ -7,8 +7,8 @@ using System.Windows.Forms;
 namespace מחשבון_רמז_2
 {
 	/// <summary>
-	/// Shows a found run (a result table's column 1: the words of the run, with their marks) so
-	/// the hidden word can be seen. Only the run, its kind or skip and the search word's length
+	/// Shows a found run (a result table's column 1: the run's words, vowels and accents included)
+	/// so the hidden word can be seen. Only the run, its kind or skip and the search word's length
 	/// come in, not the word.
 	/// </summary>
 	public class תצוגת_דילוג : Form
