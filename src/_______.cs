@@ -46,22 +46,22 @@ namespace מחשבון_רמז_2
                 }
                 case "לפני (פענח רזא)":
                 {
-                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "פענח רזא");
                     break;
                 }
                 case "לפני (ספר הפליאה)":
                 {
-                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "ספר הפליאה");
                     break;
                 }
                 case "לפני (האר\"י)":
                 {
-                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "האר\"י");
                     break;
                 }
                 case "לפני (בן איש חי)":
                 {
-                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_לפני(bigText, "בן איש חי");
                     break;
                 }
                 case "אחרי רגיל":
@@ -101,12 +101,12 @@ namespace מחשבון_רמז_2
                 }
                 case "א\"ט - ב\"ח (רבנו חננאל)":
                 {
-                    rtxtחילופים.Text = calc.מילה_אט_בח(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_אט_בח(bigText, "רבנו חננאל");
                     break;
                 }
                 case "א\"ט - ב\"ח (רש\"י)":
                 {
-                    rtxtחילופים.Text = calc.מילה_אט_בח(bigText, "");
+                    rtxtחילופים.Text = calc.מילה_אט_בח(bigText, "רש\"י");
                     break;
                 }
                 case "א\"ל - ב\"ם":

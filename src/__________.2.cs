@@ -65,7 +65,7 @@ namespace מחשבון_רמז_2
                     outputHistory.Add(new ערך_הסטוריה { Word = h.Word, TypeAndValue = outputtv });
                 }
 
-                if (outputHistory.Any())
+                if (outputHistory.Any(h => h.TypeAndValue.Any()))
                 {
                     try
                     {
