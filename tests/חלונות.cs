@@ -205,6 +205,15 @@ namespace מחשבון_רמז_2.Tests
         }
 
         [Fact]
+        public void חיבורים_הדוגמה_של_המנוע()
+        {
+            var calc = new חישוב();
+            var regularAndMeshulash = calc.רגיל_ללא_ש("רמז") + calc.משולש("רמז", false);
+            var window = הצג(new חיבורים());
+            Assert.Contains($"רמז = {regularAndMeshulash} + 5121 = {calc.ישר_והפוך(regularAndMeshulash)}.", ((RichTextBox)שדה(window, "rtxtחיבורים")).Text);
+        }
+
+        [Fact]
         public void סרטון_מהמחשב_מוצג_בהוראות_הפעלה()
         {
             var file = Path.Combine(folder, "הסבר.mp4");
