@@ -85,7 +85,7 @@ namespace מחשבון_רמז_2.Tests
             var row = new Dictionary<סוג, ערך>();
             for (int i = 0; i < typeValue.Length; i += 2)
                 row.Add(new סוג { Type = typeValue[i] }, new ערך { Value = typeValue[i + 1] });
-            return new ערך_הסטוריה { Word = row.Values.First().Value, TypeAndValue = row };
+            return new ערך_הסטוריה { Word = row.First(k => k.Key.Type == "טקסט").Value.Value, TypeAndValue = row };
         }
 
         private static readonly List<string> namesNum = new List<string> { "טקסט", "רגיל", "גדול" };
@@ -95,7 +95,7 @@ namespace מחשבון_רמז_2.Tests
         {
             שורה("טקסט", "רמז", "רגיל", "247", "גדול", "247"),
             שורה("טקסט", "אור", "רגיל", "207", "גדול", "207"),
-            שורה("טקסט", "שלום", "רגיל", "376", "גדול", "936"),
+            שורה("גדול", "936", "טקסט", "שלום", "רגיל", "376"), // cells go under their columns whatever their order
         };
 
         private הסטוריה חלון_הסטוריה(List<ערך_הסטוריה> nums)
