@@ -12,6 +12,132 @@ namespace מחשבון_רמז_2
     {
         //חישוב דילוגים וגימטריות בזמן אמת:
         #region חישוב דילוגים וגימטריות בזמן אמת
+        private void btnחשב_Click(object sender, EventArgs e)
+        {
+            // The collections are compared by these strings in the workers; "" marks one not chosen.
+            string[] sfarim = { cbxתורה.Checked ? "תורה" : "", cbxנביאים.Checked ? "נביאים" : "", cbxכתובים.Checked ? "כתובים" : "", cbxמשנה.Checked ? "משנה" : "" };
+            string[] texts = { tora, neviyim, ctuvim, mishna };
+            string[] starts = { "בראשית", "יהושוע", "תהילים", "ברכות" };
+            string text = string.Concat(texts.Where((t, i) => sfarim[i] != ""));
+            // Nothing starts before the chosen texts have loaded.
+            if (string.IsNullOrEmpty(text))
+                return;
+            stop = false;
+            btnחשב.Enabled = false;
+            numדילוג_התחלה.Enabled = false; numדילוג_סוף.Enabled = false;
+            int parseLength = txtמילה_לחיפוש.Text.Length;
+            string searchWord = txtמילה_לחיפוש.Text;
+            var pasuk = new פסוק { Sefer = starts[Array.FindIndex(sfarim, s => s != "")], Perek = "א'", Pasuk = "א'" };
+            pasuk.Text = new תנך_ומשנה().פסוק_או_משנה(pasuk.Sefer, pasuk.Perek, pasuk.Pasuk);
+            pasuk.Source = pasuk.ToString();
+            new Thread(() => חשב_טקסט(text, parseLength, searchWord, sfarim, pasuk)).Start();
+        }
+
+        /// <summary>
+        /// The twin of חשב_טקסט_ג: starts the first chosen stage, and each stage calls the next.
+        /// </summary>
+        private void חשב_טקסט(string text, int parseLength, string searchWord, string[] sfarim, פסוק pasuk)
+        {
+            List<string> words = text.Split(חישוב.splits, StringSplitOptions.RemoveEmptyEntries).ToList();
+            bool general = Choosen.Contains("ראשי תיבות") || Choosen.Contains("אות שניה") || Choosen.Contains("אות שלישית") || Choosen.Contains("אות שניה הפוך") || Choosen.Contains("אות שלישית הפוך") || Choosen.Contains("סופי תיבות");
+            int numBarsChoosen = 0;
+            if (general)
+            {
+                אתחול_בר_חישוב(pbarכללי, words.Count);
+                numBarsChoosen++;
+            }
+            if (Choosen.Contains("גימטריה"))
+            {
+                אתחול_בר_חישוב(pbarגימטריה, words.Count);
+                numBarsChoosen++;
+            }
+            if (Choosen.Contains("דילוג"))
+            {
+                אתחול_בר_חישוב(pbarדילוגים, words.Count);
+                numBarsChoosen++;
+            }
+            אתחול_בר_חישוב(pbarחישוב, words.Count * numBarsChoosen);
+            if (general)
+                חישוב_כללי_בתנך(text, parseLength, searchWord, sfarim, pasuk, words);
+            else if (Choosen.Contains("דילוג"))
+                חישוב_דילוגים(text, parseLength, searchWord, sfarim, pasuk, words);
+            else if (Choosen.Contains("גימטריה"))
+                חישוב_גימטריה(text, parseLength, searchWord, sfarim, pasuk, words);
+        }
+
+        /// <summary>
+        /// The twin of חישוב_כללי_ג, following the verses as חישוב_דילוגים does. Each row is
+        /// {kind, window text, source, verse text}.
+        /// </summary>
+        private void חישוב_כללי_בתנך(string text, int parseLength, string searchWord, string[] sfarim, פסוק pasuk, List<string> words)
+        {
+            פסוק og = pasuk;
+            List<string[]> lst = new List<string[]>();
+            for (int i = 0; i < words.Count - parseLength; i++)
+            {
+                if (stop)
+                    break;
+                הוספה_לבר_חישוב(pbarכללי); הוספה_לבר_חישוב(pbarחישוב);
+                string temp = "";
+                for (int j = 0; j < parseLength; j++)
+                    temp += words[i + j] + " ";
+                if (pasuk.Text == null && sfarim[3] == "")
+                    break;
+                //================== שורת מעבר:
+                if (pasuk.Source == " דברים: ל\"ד, י\"ב")
+                    if (sfarim[1] == "נביאים")
+                        pasuk++;
+                    else if (sfarim[2] == "כתובים")
+                        pasuk = new פסוק { Sefer = "תהילים", Perek = "א'", Pasuk = "א'", Text = new תנך_ומשנה().פסוק_או_משנה("תהילים", "א'", "א'"), Source = "תהילים: א', א'" };
+                    else if (sfarim[3] == "משנה")
+                        pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = new תנך_ומשנה().פסוק_או_משנה("ברכות", "א'", "א'"), Source = "ברכות: א', א'" };
+                    else
+                        break;
+                else if (pasuk.Source == " מלאכי: ג', כ\"ד")
+                    if (sfarim[2] == "כתובים")
+                        pasuk++;
+                    else if (sfarim[3] == "משנה")
+                        pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = new תנך_ומשנה().פסוק_או_משנה("ברכות", "א'", "א'"), Source = "ברכות: א', א'" };
+                    else
+                        break;
+                else if (pasuk.Source == " דברי הימים ב': ל\"ו, כ\"ג")
+                    if (sfarim[3] == "משנה")
+                        pasuk++;
+                    else
+                        break;
+                else if (!pasuk.Text.Contains(words[i]))
+                    pasuk++;
+                //================== שורת מעבר
+                string rootWord = calc.פירוק_ניקוד_מטקסט(temp);
+                var kinds = new Dictionary<string, string>
+                {
+                    { "ראשי תיבות", calc.ראשי_תיבות(rootWord) },
+                    { "אות שניה", calc.מספר_תיבה(rootWord, 2) },
+                    { "אות שלישית", calc.מספר_תיבה(rootWord, 3) },
+                    { "אות שניה הפוך", calc.מספר_תיבה(תוספות_למחלקות.הפוך(rootWord), 2) },
+                    { "אות שלישית הפוך", calc.מספר_תיבה(תוספות_למחלקות.הפוך(rootWord), 3) },
+                    { "סופי תיבות", calc.סופי_תיבות(rootWord) }
+                };
+                foreach (var kind in kinds)
+                {
+                    if (!Choosen.Contains(kind.Key))
+                        continue;
+                    // As in the twin: an exact match, or in any-order mode the שלא_כסדרן test alone.
+                    if (rbtnשלא_כסדרן.Checked ? calc.שלא_כסדרן(תוספות_למחלקות.ללא_אותיות_סופיות(kind.Value), תוספות_למחלקות.ללא_אותיות_סופיות(searchWord))
+                        : תוספות_למחלקות.ללא_אותיות_סופיות(kind.Value) == תוספות_למחלקות.ללא_אותיות_סופיות(searchWord))
+                        lst.Add(new string[4] { kind.Key, temp, pasuk.Source, pasuk.Text });
+                }
+            }
+            Monitor.Enter(lockerTable);
+            ניקוי_טבלה(lstחישוב_כללי);
+            הוספה_לטבלה_מהטרד(pbarכללי, lst, lstחישוב_כללי, lblNumמספר_תוצאות_חישוב_כללי);
+            Monitor.Exit(lockerTable);
+            if (Choosen.Contains("דילוג"))
+                חישוב_דילוגים(text, parseLength, searchWord, sfarim, og, words);
+            else if (Choosen.Contains("גימטריה"))
+                חישוב_גימטריה(text, parseLength, searchWord, sfarim, og, words);
+        }
+
         private void חישוב_דילוגים(string text, int parseLength, string searchWord, string[] sfarim, פסוק pasuk, List<string> words)
         {
             // pasuk is advanced as the windows move, so the starting verse is kept for the
@@ -41,7 +167,7 @@ namespace מחשבון_רמז_2
                 if (rbtnבתוך_פסוק.Checked && leghet.Contains('׃') && leghet[leghet.Length-1]!='׃')
                     continue;
                 // Source and Text follow the window through the texts. At the last verse of דברים,
-                // יחזקאל or דברי הימים ב', the next verse depends on which collections are
+                // מלאכי or דברי הימים ב', the next verse depends on which collections are
                 // selected: sfarim[1] נביאים, sfarim[2] כתובים, sfarim[3] משנה. The search stops
                 // if no selected collection follows. Otherwise the verse advances once whenever
                 // word i is not in its text. A null Text with no Mishnah selected means the walk
@@ -49,7 +175,7 @@ namespace מחשבון_רמז_2
                 if (pasuk.Text == null && sfarim[3] == "")
                     break;
                 //================== שורת מעבר:
-                if (pasuk.Source == "דברים: ל\"ד, י\"ב")
+                if (pasuk.Source == " דברים: ל\"ד, י\"ב")
                     if (sfarim[1] == "נביאים")
                         pasuk++;
                     else if (sfarim[2] == "כתובים")
@@ -58,14 +184,14 @@ namespace מחשבון_רמז_2
                         pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = "מֵאֵימָתַי קוֹרִין אֶת שְׁמַע בְּעַרְבִית. מִשָּׁעָה שֶׁהַכֹּהֲנִים נִכְנָסִים לֶאֱכֹל בִּתְרוּמָתָן, עַד סוֹף הָאַשְׁמוּרָה הָרִאשׁוֹנָה, דִּבְרֵי רַבִּי אֱלִיעֶזֶר. וַחֲכָמִים אוֹמְרִים, עַד חֲצוֹת. רַבָּן גַּמְלִיאֵל אוֹמֵר, עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. מַעֲשֶׂה שֶׁבָּאוּ בָנָיו מִבֵּית הַמִּשְׁתֶּה, אָמְרוּ לוֹ, לֹא קָרִינוּ אֶת שְׁמַע. אָמַר לָהֶם, אִם לֹא עָלָה עַמּוּד הַשָּׁחַר, חַיָּבִין אַתֶּם לִקְרוֹת. וְלֹא זוֹ בִּלְבַד, אֶלָּא כָּל מַה שֶּׁאָמְרוּ חֲכָמִים עַד חֲצוֹת, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. הֶקְטֵר חֲלָבִים וְאֵבָרִים, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. וְכָל הַנֶּאֱכָלִין לְיוֹם אֶחָד, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. אִם כֵּן, לָמָּה אָמְרוּ חֲכָמִים עַד חֲצוֹת, כְּדֵי לְהַרְחִיק אֶת הָאָדָם מִן הָעֲבֵירָה:", Source = "ברכות: א', א'" };
                     else
                         break;
-                else if (pasuk.Source == "יחזקאל: מ\"ח, ל\"ה")
+                else if (pasuk.Source == " מלאכי: ג', כ\"ד")
                     if (sfarim[2] == "כתובים")
                         pasuk++;
                     else if (sfarim[3] == "משנה")
                         pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = "מֵאֵימָתַי קוֹרִין אֶת שְׁמַע בְּעַרְבִית. מִשָּׁעָה שֶׁהַכֹּהֲנִים נִכְנָסִים לֶאֱכֹל בִּתְרוּמָתָן, עַד סוֹף הָאַשְׁמוּרָה הָרִאשׁוֹנָה, דִּבְרֵי רַבִּי אֱלִיעֶזֶר. וַחֲכָמִים אוֹמְרִים, עַד חֲצוֹת. רַבָּן גַּמְלִיאֵל אוֹמֵר, עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. מַעֲשֶׂה שֶׁבָּאוּ בָנָיו מִבֵּית הַמִּשְׁתֶּה, אָמְרוּ לוֹ, לֹא קָרִינוּ אֶת שְׁמַע. אָמַר לָהֶם, אִם לֹא עָלָה עַמּוּד הַשָּׁחַר, חַיָּבִין אַתֶּם לִקְרוֹת. וְלֹא זוֹ בִּלְבַד, אֶלָּא כָּל מַה שֶּׁאָמְרוּ חֲכָמִים עַד חֲצוֹת, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. הֶקְטֵר חֲלָבִים וְאֵבָרִים, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. וְכָל הַנֶּאֱכָלִין לְיוֹם אֶחָד, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. אִם כֵּן, לָמָּה אָמְרוּ חֲכָמִים עַד חֲצוֹת, כְּדֵי לְהַרְחִיק אֶת הָאָדָם מִן הָעֲבֵירָה:", Source = "ברכות: א', א'" };
                     else
                         break;
-                else if (pasuk.Source == "דברי הימים ב': ל\"ו, כ\"ג")
+                else if (pasuk.Source == " דברי הימים ב': ל\"ו, כ\"ג")
                     if (sfarim[3] == "משנה")
                         pasuk++;
                     else
@@ -127,7 +253,7 @@ namespace מחשבון_רמז_2
                 if (pasuk.Text == null && sfarim[3] == "")
                     break;
                 //================== שורת מעבר: 
-                if (pasuk.Source == "דברים: ל\"ד, י\"ב")
+                if (pasuk.Source == " דברים: ל\"ד, י\"ב")
                     if (sfarim[1] == "נביאים")
                         pasuk++;
                     else if (sfarim[2] == "כתובים")
@@ -136,14 +262,14 @@ namespace מחשבון_רמז_2
                         pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = "מֵאֵימָתַי קוֹרִין אֶת שְׁמַע בְּעַרְבִית. מִשָּׁעָה שֶׁהַכֹּהֲנִים נִכְנָסִים לֶאֱכֹל בִּתְרוּמָתָן, עַד סוֹף הָאַשְׁמוּרָה הָרִאשׁוֹנָה, דִּבְרֵי רַבִּי אֱלִיעֶזֶר. וַחֲכָמִים אוֹמְרִים, עַד חֲצוֹת. רַבָּן גַּמְלִיאֵל אוֹמֵר, עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. מַעֲשֶׂה שֶׁבָּאוּ בָנָיו מִבֵּית הַמִּשְׁתֶּה, אָמְרוּ לוֹ, לֹא קָרִינוּ אֶת שְׁמַע. אָמַר לָהֶם, אִם לֹא עָלָה עַמּוּד הַשָּׁחַר, חַיָּבִין אַתֶּם לִקְרוֹת. וְלֹא זוֹ בִּלְבַד, אֶלָּא כָּל מַה שֶּׁאָמְרוּ חֲכָמִים עַד חֲצוֹת, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. הֶקְטֵר חֲלָבִים וְאֵבָרִים, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. וְכָל הַנֶּאֱכָלִין לְיוֹם אֶחָד, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. אִם כֵּן, לָמָּה אָמְרוּ חֲכָמִים עַד חֲצוֹת, כְּדֵי לְהַרְחִיק אֶת הָאָדָם מִן הָעֲבֵירָה:", Source = "ברכות: א', א'" };
                     else
                         break;
-                else if (pasuk.Source == "יחזקאל: מ\"ח, ל\"ה")
+                else if (pasuk.Source == " מלאכי: ג', כ\"ד")
                     if (sfarim[2] == "כתובים")
                         pasuk++;
                     else if (sfarim[3] == "משנה")
                         pasuk = new פסוק { Sefer = "ברכות", Perek = "א'", Pasuk = "א'", Text = "מֵאֵימָתַי קוֹרִין אֶת שְׁמַע בְּעַרְבִית. מִשָּׁעָה שֶׁהַכֹּהֲנִים נִכְנָסִים לֶאֱכֹל בִּתְרוּמָתָן, עַד סוֹף הָאַשְׁמוּרָה הָרִאשׁוֹנָה, דִּבְרֵי רַבִּי אֱלִיעֶזֶר. וַחֲכָמִים אוֹמְרִים, עַד חֲצוֹת. רַבָּן גַּמְלִיאֵל אוֹמֵר, עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. מַעֲשֶׂה שֶׁבָּאוּ בָנָיו מִבֵּית הַמִּשְׁתֶּה, אָמְרוּ לוֹ, לֹא קָרִינוּ אֶת שְׁמַע. אָמַר לָהֶם, אִם לֹא עָלָה עַמּוּד הַשָּׁחַר, חַיָּבִין אַתֶּם לִקְרוֹת. וְלֹא זוֹ בִּלְבַד, אֶלָּא כָּל מַה שֶּׁאָמְרוּ חֲכָמִים עַד חֲצוֹת, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. הֶקְטֵר חֲלָבִים וְאֵבָרִים, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. וְכָל הַנֶּאֱכָלִין לְיוֹם אֶחָד, מִצְוָתָן עַד שֶׁיַּעֲלֶה עַמּוּד הַשָּׁחַר. אִם כֵּן, לָמָּה אָמְרוּ חֲכָמִים עַד חֲצוֹת, כְּדֵי לְהַרְחִיק אֶת הָאָדָם מִן הָעֲבֵירָה:", Source = "ברכות: א', א'" };
                     else
                         break;
-                else if (pasuk.Source == "דברי הימים ב': ל\"ו, כ\"ג")
+                else if (pasuk.Source == " דברי הימים ב': ל\"ו, כ\"ג")
                     if (sfarim[3] == "משנה")
                         pasuk++;
                     else
@@ -228,7 +354,7 @@ namespace מחשבון_רמז_2
         {
             if (!checkedAll)
             {
-                string itemCheck = cbxLstסוגים_לחיפוש.SelectedItem.ToString();
+                string itemCheck = cbxLstסוגים_לחיפוש.Items[e.Index].ToString();
                 if (!Choosen.Contains(itemCheck))
                     Choosen.Add(itemCheck);
                 else
