@@ -14,9 +14,9 @@ namespace מחשבון_רמז_2
             this.label39.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label39.Location = new System.Drawing.Point(261, 364);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(78, 18);
+            this.label39.Size = new System.Drawing.Size(42, 18);
             this.label39.TabIndex = 171;
-            this.label39.Text = "מספר פסוק:";
+            this.label39.Text = "פסוק:";
             this.label39.Click += new System.EventHandler(this.numמספר_פסוק_Click);
             // 
             // label38
@@ -980,7 +980,7 @@ namespace מחשבון_רמז_2
             // 
             this.cbxדריסת_טקסט_בהדבקה.AutoSize = true;
             this.cbxדריסת_טקסט_בהדבקה.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.cbxדריסת_טקסט_בהדבקה.Location = new System.Drawing.Point(224, 8);
+            this.cbxדריסת_טקסט_בהדבקה.Location = new System.Drawing.Point(200, 8);
             this.cbxדריסת_טקסט_בהדבקה.Name = "cbxדריסת_טקסט_בהדבקה";
             this.cbxדריסת_טקסט_בהדבקה.Size = new System.Drawing.Size(138, 20);
             this.cbxדריסת_טקסט_בהדבקה.TabIndex = 4;
@@ -991,7 +991,7 @@ namespace מחשבון_רמז_2
             // 
             this.cbxמחיקת_ערכים_בסוף_שמירה.AutoSize = true;
             this.cbxמחיקת_ערכים_בסוף_שמירה.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.cbxמחיקת_ערכים_בסוף_שמירה.Location = new System.Drawing.Point(200, 34);
+            this.cbxמחיקת_ערכים_בסוף_שמירה.Location = new System.Drawing.Point(156, 34);
             this.cbxמחיקת_ערכים_בסוף_שמירה.Name = "cbxמחיקת_ערכים_בסוף_שמירה";
             this.cbxמחיקת_ערכים_בסוף_שמירה.Size = new System.Drawing.Size(162, 20);
             this.cbxמחיקת_ערכים_בסוף_שמירה.TabIndex = 5;
@@ -1002,7 +1002,7 @@ namespace מחשבון_רמז_2
             // 
             this.cbxמילוי_ערכים.AutoSize = true;
             this.cbxמילוי_ערכים.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.cbxמילוי_ערכים.Location = new System.Drawing.Point(234, 60);
+            this.cbxמילוי_ערכים.Location = new System.Drawing.Point(212, 60);
             this.cbxמילוי_ערכים.Name = "cbxמילוי_ערכים";
             this.cbxמילוי_ערכים.Size = new System.Drawing.Size(128, 20);
             this.cbxמילוי_ערכים.TabIndex = 6;
@@ -1013,7 +1013,7 @@ namespace מחשבון_רמז_2
             // 
             this.cbxשמירת_כל_הערכים.AutoSize = true;
             this.cbxשמירת_כל_הערכים.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.cbxשמירת_כל_הערכים.Location = new System.Drawing.Point(240, 86);
+            this.cbxשמירת_כל_הערכים.Location = new System.Drawing.Point(218, 86);
             this.cbxשמירת_כל_הערכים.Name = "cbxשמירת_כל_הערכים";
             this.cbxשמירת_כל_הערכים.Size = new System.Drawing.Size(122, 20);
             this.cbxשמירת_כל_הערכים.TabIndex = 7;
