@@ -43,7 +43,6 @@ namespace מחשבון_רמז_2
                 current.TypeAndValue.Add(new סוג() { Type = "רגיל + אותיות" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("רגיל + אותיות", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "רגיל + מילים" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("רגיל + מילים", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "גדול" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("גדול", word, מספר_או_מילה.מספר, Rules) });
-                current.TypeAndValue.Add(new סוג() { Type = "גדול + אותיות" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("גדול", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "גדול + אותיות" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("גדול + אותיות", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "גדול + מילים" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("גדול + מילים", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "קטן רגיל" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("קטן רגיל", word, מספר_או_מילה.מספר, Rules) });

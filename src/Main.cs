@@ -57,7 +57,7 @@ namespace מחשבון_רמז_2
                 // The row is added to the visible table before the list and the event, so a
                 // throwing handler below cannot leave the table without it.
                 הוספת_שורה_לטבלה(rowHistory, lstהסטוריה_אותיות);
-                var historyRow = new ערך_הסטוריה { Word = rtxtטקסט.Text, TypeAndValue = rowHistory };
+                var historyRow = new ערך_הסטוריה { Word = text, TypeAndValue = rowHistory };
                 wordsHistory.Add(historyRow);
                 try
                 {
@@ -103,7 +103,7 @@ namespace מחשבון_רמז_2
                 { new סוג { Type = "רגיל + ריבוע + משולש" }, new ערך { Value = lblNumרגיל_ריבוע_משולש.Text } },
                 { new סוג { Type = "רגיל + מסתתר" }, new ערך { Value = lblNumרגיל_ומסתתר.Text } },
                 { new סוג { Type = "רגיל + לפני (פ\"ר) + אחרי" }, new ערך { Value = lblNumרגיל_לפני_פר_אחרי.Text } },
-                { new סוג { Type = "רגיל + מילוי" }, new ערך { Value = lblNumרגיל_ומילוי_רגיל.Text } },
+                { new סוג { Type = "רגיל + מילוי רגיל" }, new ערך { Value = lblNumרגיל_ומילוי_רגיל.Text } },
                 { new סוג { Type = "רגיל + א\"ת - ב\"ש" }, new ערך { Value = lblNumרגיל_ואת_בש.Text } },
                 { new סוג { Type = "מילוי רגיל" }, new ערך { Value = lblNumמילוי_רגיל.Text } },
                 { new סוג { Type = "מילוי ללא מילה רגיל" }, new ערך { Value = lblNumמילוי_ללא_מילה_רגיל.Text } },
@@ -320,7 +320,7 @@ namespace מחשבון_רמז_2
             if (lstהסטוריה_מספרים.SelectedItems.Count > 0)
             {
                 שינוי_טקסט_כללי(lstהסטוריה_מספרים.SelectedItems[0].Text);
-                lblסוג_חישוב.Text = "הסטורית מספרים";
+                lblסוג_חישוב.Text = "הסטוריה מספרים";
                 numHistoryCurrentText = lstהסטוריה_מספרים.SelectedItems[0].Text;
             }
         }
@@ -334,7 +334,7 @@ namespace מחשבון_רמז_2
             if (lstהסטוריה_אותיות.SelectedItems.Count > 0)
             {
                 שינוי_טקסט_כללי(lstהסטוריה_אותיות.SelectedItems[0].Text);
-                lblסוג_חישוב.Text = "הסטורית אותיות";
+                lblסוג_חישוב.Text = "הסטוריה אותיות";
                 wordHistoryCurrentText = lstהסטוריה_אותיות.SelectedItems[0].Text;
             }
         }

@@ -3,13 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Documents;
 using System.Media;
-using System.Speech.Synthesis;
-using System.Speech;
 using AxWMPLib;
 using System.Data.OleDb;
-using WMPLib;
 namespace מחשבון_רמז_2
 {
     public partial class מחשבון_רמז : Form

@@ -306,7 +306,7 @@ namespace מחשבון_רמז_2
 			this.cbxרגיל_ומילוי_רגיל.Tag = "רגיל + מילוי רגיל";
 			this.cbxרגיל_ומילוי_רגיל.Text = "רגיל + מילוי רגיל";
 			this.cbxרגיל_ומילוי_רגיל.UseVisualStyleBackColor = true;
-			this.cbxרגיל_ומילוי_רגיל.CheckedChanged += new System.EventHandler(this.cbxרגיל_ישר_והפוך_CheckedChanged);
+			this.cbxרגיל_ומילוי_רגיל.CheckedChanged += new System.EventHandler(this.cbxרגיל_ומילוי_רגיל_CheckedChanged);
 			this.cbxרגיל_ישר_והפוך.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
 			this.cbxרגיל_ישר_והפוך.AutoSize = true;
 			this.cbxרגיל_ישר_והפוך.Font = new System.Drawing.Font("Arial", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));

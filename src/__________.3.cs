@@ -180,8 +180,9 @@ namespace מחשבון_רמז_2
             foreach (var cb in checkedBoxes)
             {
                 // Each saved name must match the Tag of some checkbox, and every checkbox must
-                // have a Tag. Otherwise this line throws.
-                allCheckBoxes.FirstOrDefault(c => c.Tag.ToString() == cb).Checked = true;
+                // have a Tag. Otherwise this line throws. cbxמקור and cbxסינון_תת_מספרי save their
+                // state too but are not in allCheckBoxes, so they are searched as well.
+                allCheckBoxes.Concat(new[] { cbxמקור, cbxסינון_תת_מספרי }).FirstOrDefault(c => c.Tag.ToString() == cb).Checked = true;
             }
             עמודות(checkedBoxes);
 
@@ -523,29 +524,29 @@ namespace מחשבון_רמז_2
             add
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = bv;
+                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_הסטוריה;
                 do
                 {
                     handler2 = UpdateHistoryDel;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Combine(handler2, value);
-                    // This is a lock-free subscribe. If another thread replaced bv between the
+                    // This is a lock-free subscribe. If another thread replaced רענון_הסטוריה between the
                     // read and the swap, CompareExchange returns that newer delegate, and the loop
                     // retries until no change slipped in.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref bv, handler3, handler2);
+                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
                 }
                 while (!ReferenceEquals(UpdateHistoryDel, handler2));
             }
             remove
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = bv;
+                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_הסטוריה;
                 do
                 {
                     handler2 = UpdateHistoryDel;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Remove(handler2, value);
                     // Unsubscribe uses the same retry loop, so a handler added or removed at the
                     // same moment on another thread is not lost.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref bv, handler3, handler2);
+                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
                 }
                 while (!ReferenceEquals(UpdateHistoryDel, handler2));
             }
@@ -555,26 +556,26 @@ namespace מחשבון_רמז_2
             add
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = bw;
+                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_ירוק_הסטוריה;
                 do
                 {
                     handler2 = UpdateHistoryDel;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Combine(handler2, value);
                     // This is the same retry loop as UpdateHistoryAdd, but it backs
-                    // UpdateHistoryDelete with the field bw.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref bw, handler3, handler2);
+                    // UpdateHistoryDelete with the field רענון_ירוק_הסטוריה.
+                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_ירוק_הסטוריה, handler3, handler2);
                 }
                 while (!ReferenceEquals(UpdateHistoryDel, handler2));
             }
             remove
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = bw;
+                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_ירוק_הסטוריה;
                 do
                 {
                     handler2 = UpdateHistoryDel;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Remove(handler2, value);
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref bw, handler3, handler2);
+                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_ירוק_הסטוריה, handler3, handler2);
                 }
                 while (!ReferenceEquals(UpdateHistoryDel, handler2));
             }

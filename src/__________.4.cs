@@ -185,7 +185,7 @@ namespace מחשבון_רמז_2
 
             // Each branch removes the entry from the history list and removes the row at IndexItem
             // from its list view.
-            if (e.NumOrWord == מספר_או_מילה.מספר_)
+            if (e.NumOrWord == מספר_או_מילה.מספר)
             {
                 numHistory.Remove(e.UpdateValu);
                 lstהסטוריה_מספרים.Items.RemoveAt(e.IndexItem);

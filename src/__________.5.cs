@@ -5,15 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 
-using calc = Calculator;
 
-using static Calculator.Calculator;
-using static Calculator.General;
-using static Calculator.NikudCalc;
-using static Calculator.Calculator.תוכנות;
-using static תוכנות.אודות.AboutGeneral;
-using static Calculator.WordsCounter;
-using static Calculator.AfterCalc;
 
 
 namespace מחשבון_רמז_2

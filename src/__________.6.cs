@@ -200,6 +200,12 @@ namespace מחשבון_רמז_2
             CheckBox_שמירה(cbxרגיל_לפני_פר_אחרי);
         }
 
+        private void cbxרגיל_ומילוי_רגיל_CheckedChanged(object sender, EventArgs e)
+        {
+            הוספת_או_הסרת_עמודה(cbxרגיל_ומילוי_רגיל.Text, cbxרגיל_ומילוי_רגיל.Checked, lstהסטוריה_מספרים);
+            CheckBox_שמירה(cbxרגיל_ומילוי_רגיל);
+        }
+
         private void cbxרגיל_ואת_בש_CheckedChanged(object sender, EventArgs e)
         {
             הוספת_או_הסרת_עמודה(cbxרגיל_ואת_בש.Text, cbxרגיל_ואת_בש.Checked, lstהסטוריה_מספרים);
