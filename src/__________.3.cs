@@ -465,7 +465,7 @@ namespace מחשבון_רמז_2
                 namesWords.Add(col.Text);
             }
 
-            var history = new הסטוריה(numHistory, wordsHistory, namesNum, namesWords, this);
+            var history = new הסטוריה(new List<ערך_הסטוריה>(numHistory), new List<ערך_הסטוריה>(wordsHistory), namesNum, namesWords, this);
             history.UpdateHistoryDelete += עדכון_הסטוריה_מחיקה;
             history.Show();
         }
