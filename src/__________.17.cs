@@ -236,6 +236,11 @@ namespace מחשבון_רמז_2
             {
                 חישוב_דילוגים_ג(text, parseLength, searchWord, words);
             }
+            // Without the skip stage the chain goes on to the gematria stage here, which ends the run.
+            else if (ChoosenG.Contains("גימטריה"))
+            {
+                חישוב_גימטריה_ג(text, parseLength, searchWord, words);
+            }
         }
 
         private void חישוב_דילוגים_ג(string text, int parseLength, string searchWord, List<string> words)
@@ -385,7 +390,10 @@ namespace מחשבון_רמז_2
             checkedAllG = false;
             foreach (var item in cbxLstסוגים_לחיפוש_ג.Items)
             {
-                ChoosenG.Add(item.ToString());
+                // As btnבחר_הכל_Click: a stage already chosen is not added twice, or unchecking it
+                // afterwards would leave the other copy in the run.
+                if (!ChoosenG.Contains(item.ToString()))
+                    ChoosenG.Add(item.ToString());
             }
         }
 

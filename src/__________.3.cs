@@ -281,6 +281,12 @@ namespace מחשבון_רמז_2
                     miluyColor = clr;
                     btnהוסף_מילוי_Click(new object(), new EventArgs());
                 }
+                // Each simulated add took the add panel's spellings: every panel gets back its own
+                // saved ones, which סידור_פקדים_לפי_שמירה then shows in its combos.
+                for (int i = 0; i < savePanels.Count; i++)
+                {
+                    savePanels[i].Rules = calc.SaveG.PanelsColors[i].Rules;
+                }
             }
             // This restores the default colour so that panels the user adds later do not inherit
             // the last saved colour.
