@@ -780,6 +780,7 @@ namespace מחשבון_רמז_2
             this.rbtnטקסט.TabStop = true;
             this.rbtnטקסט.Text = "טקסט כללי";
             this.rbtnטקסט.UseVisualStyleBackColor = true;
+            this.rbtnטקסט.Click += new System.EventHandler(this.שינוי_טקסט);
             // 
             // rbtnRtxtהשוואות
             // 
