@@ -10,8 +10,8 @@ namespace מחשבון_רמז_2
         /// <summary>
         /// Rebuilds both histories from their texts alone, recomputing every method with the
         /// current Rules. Only the text, and for the number history the stored "מקור" value, is
-        /// carried over from the old entries. Rows for the rebuilt entries are then added to the
-        /// two tables.
+        /// carried over from the old entries. גימטריה adds the rows for the rebuilt entries to the
+        /// two tables afterwards.
         /// </summary>
         private void מילוי_ערכים_חסרים()
         {
@@ -126,17 +126,6 @@ namespace מחשבון_רמז_2
             // other keys is dropped.
             numHistory = words_values;
             wordsHistory = wordWords_values;
-
-            // Rows are only appended here and the tables are never cleared in this method. Each
-            // table gets one row per history entry, in history order.
-            foreach (ערך_הסטוריה word in numHistory)  // מוסיף את ההיסטוריות ל-ListView
-            {
-                הוספת_שורה_לטבלה(word.TypeAndValue, lstהסטוריה_מספרים);
-            }
-            foreach (ערך_הסטוריה wordword in wordsHistory)
-            {
-                הוספת_שורה_לטבלה(wordword.TypeAndValue, lstהסטוריה_אותיות);
-            }
         }
 
         /// <summary>

@@ -320,8 +320,8 @@ namespace מחשבון_רמז_2
             if (lstהסטוריה_מספרים.SelectedItems.Count > 0)
             {
                 שינוי_טקסט_כללי(lstהסטוריה_מספרים.SelectedItems[0].Text);
-                lblסוג_חישוב.Text = "הסטוריה מספרים";
                 numHistoryCurrentText = lstהסטוריה_מספרים.SelectedItems[0].Text;
+                lblסוג_חישוב.Text = "הסטוריה מספרים";
             }
         }
 
@@ -334,8 +334,8 @@ namespace מחשבון_רמז_2
             if (lstהסטוריה_אותיות.SelectedItems.Count > 0)
             {
                 שינוי_טקסט_כללי(lstהסטוריה_אותיות.SelectedItems[0].Text);
-                lblסוג_חישוב.Text = "הסטוריה אותיות";
                 wordHistoryCurrentText = lstהסטוריה_אותיות.SelectedItems[0].Text;
+                lblסוג_חישוב.Text = "הסטוריה אותיות";
             }
         }
     }

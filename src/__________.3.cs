@@ -342,6 +342,7 @@ namespace מחשבון_רמז_2
             calc.שמור();
 
             lstהסטוריה_מספרים.Items.Clear();
+            lstהסטוריה_אותיות.Items.Clear();
             
             גימטריה();
         }
