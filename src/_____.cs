@@ -2973,7 +2973,7 @@ namespace מחשבון_רמז_2
 
                 if (!fileInfo.Exists)
                 {
-                    HistorySave = new שמירה();
+                    HistorySave = new שמירה(null, null);
                 }
                 else
                 {
@@ -2996,7 +2996,7 @@ namespace מחשבון_רמז_2
             }
             catch
             {
-                HistorySave = new שמירה();
+                HistorySave = new שמירה(null, null);
             }
         }
 

@@ -92,8 +92,8 @@ namespace מחשבון_רמז_2
         {
             List<string[]> lst = new List<string[]>();
             // Each window has one word per letter of the search word. With 10 words and a 3-letter
-            // search word, windows start at positions 0 through 6.
-            for (int i = 0; i < words.Count - parseLength; i++)
+            // search word, windows start at positions 0 through 7.
+            for (int i = 0; i <= words.Count - parseLength; i++)
             {
                 if (stopG)
                 {
@@ -246,7 +246,7 @@ namespace מחשבון_רמז_2
         private void חישוב_דילוגים_ג(string text, int parseLength, string searchWord, List<string> words)
         {
             List<string[]> lst = new List<string[]>();
-            for (int i = 0; i < words.Count - parseLength; i++)
+            for (int i = 0; i <= words.Count - parseLength; i++)
             {
                 if (stopG)
                     break;
@@ -310,7 +310,7 @@ namespace מחשבון_רמז_2
                 value = calc.רגיל(searchWord, Rules);
             }
             אתחול_גימטריה(value, lblNumערך_מספרי_ג);
-            for (int i = 0; i < words.Count - parseLength; i++)
+            for (int i = 0; i < words.Count; i++)
             {
                 הוספה_לבר_חישוב(pbarגימטריה_ג);
                 הוספה_לבר_חישוב(pbarחישוב_ג);

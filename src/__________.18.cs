@@ -531,10 +531,11 @@ namespace מחשבון_רמז_2
         }
         private void tsmחישוב_טבלה_העתק_מילים_Click(object sender, EventArgs e)
         {
-            // Only the first selected row is copied, and only its second column (index 1). Any
-            // other selected rows are ignored.
-            if (lstחישוב_כללי.SelectedItems.Count > 0)
-                Clipboard.SetText(lstחישוב_כללי.SelectedItems[0].SubItems[1].Text);
+            // Only the first selected row of the list the menu was opened on is copied, and only
+            // its second column (index 1). Any other selected rows are ignored.
+            ListView lst = (ListView)cmsחישוב_טבלה.SourceControl;
+            if (lst.SelectedItems.Count > 0)
+                Clipboard.SetText(lst.SelectedItems[0].SubItems[1].Text);
         }
         private void tsmטקסט_גימטירה_העתק_Click(object sender, EventArgs e)
         {

@@ -271,6 +271,14 @@ namespace מחשבון_רמז_2
                     }
                 }
             }
+            // The add panel's own saved spellings replace the designer's.
+            if (calc.SaveG.MiluyRules != null)
+            {
+                foreach (var rule in calc.SaveG.MiluyRules)
+                {
+                    miluyRules[rule.Key] = rule.Value;
+                }
+            }
 
             if (calc.SaveG.PanelsColors != null)
             {
@@ -360,7 +368,7 @@ namespace מחשבון_רמז_2
             if (!string.IsNullOrEmpty(form.NewName))
             {
                 lstהסטוריה_מספרים.Items.Clear();
-                numHistory = new List<ערך_הסטוריה>();
+                calc.SaveG.NewNumHistory = numHistory = new List<ערך_הסטוריה>();
                 saveFileName = form.NewName + ".sav";
                 // calc must get the new name before שמור, so the write goes to the new file.
                 calc.saveFileName = saveFileName;
@@ -614,7 +622,7 @@ namespace מחשבון_רמז_2
         {
             // Each radio button is switched on just before its box is saved. This way the
             // selection at every שמור_שורה call matches the box being saved.
-            rbtnטקסט.Checked = true;
+            שינוי_טקסט(rbtnטקסט, e);
             שמור_טקסט(rtxtטקסט);
             if (cbxשמירת_כל_הערכים.Checked)
             {

@@ -45,7 +45,7 @@ namespace מחשבון_רמז_2
                 }
                 foreach (String s in wordsHistory.Select(w => w.Word))
                 {
-                    if (s.Contains(txtסינון_לפי_טקסט.Text))
+                    if (word.Contains(txtסינון_לפי_טקסט.Text))
                     {
                         הוספת_שורה_לטבלה(wordsHistory.FirstOrDefault(w => w.Word == word).TypeAndValue, lstהסטוריה_אותיות);
                         break;
@@ -146,10 +146,10 @@ namespace מחשבון_רמז_2
                     text = rtxtטקסט.Text;
                     break;
                 case "השוואה 1":
-                    text = txtהשוואה1.Text;
+                    text = string.Concat(Enumerable.Repeat(txtהשוואה1.Text + " ", (int)numהשוואה1.Value));
                     break;
                 case "השוואה 2":
-                    text = txtהשוואה2.Text;
+                    text = string.Concat(Enumerable.Repeat(txtהשוואה2.Text + " ", (int)numהשוואה2.Value));
                     break;
                 case "השוואה 3":
                     text = txtהשוואה3.Text;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace מחשבון_רמז_2
@@ -366,11 +367,11 @@ namespace מחשבון_רמז_2
                     break;
 
                 case "השוואה 1":
-                    תיבת_טקסט = txtהשוואה1.Text;
+                    תיבת_טקסט = string.Concat(Enumerable.Repeat(txtהשוואה1.Text + " ", (int)numהשוואה1.Value));
                     break;
 
                 case "השוואה 2":
-                    תיבת_טקסט = txtהשוואה2.Text;
+                    תיבת_טקסט = string.Concat(Enumerable.Repeat(txtהשוואה2.Text + " ", (int)numהשוואה2.Value));
                     break;
 
                 case "השוואה 3":

@@ -73,7 +73,7 @@ namespace מחשבון_רמז_2
         {
             פסוק og = pasuk;
             List<string[]> lst = new List<string[]>();
-            for (int i = 0; i < words.Count - parseLength; i++)
+            for (int i = 0; i <= words.Count - parseLength; i++)
             {
                 if (stop)
                     break;
@@ -146,7 +146,7 @@ namespace מחשבון_רמז_2
             // Each row is {skip, window text, source, verse text}. The table handlers read
             // SubItems 0 to 3 in that order.
             List<string[]> mispar = new List<string[]>(); // כאן יישמרו התוצאות
-            for (int i = 0; i < words.Count - parseLength; i++)
+            for (int i = 0; i <= words.Count - parseLength; i++)
             {
                 // stop is polled at every level of the loop, so the stop button ends the search
                 // between steps.
@@ -162,9 +162,9 @@ namespace מחשבון_רמז_2
                         break;
                     leghet += words[i + j] + " ";
                 }
-                // With rbtnבתוך_פסוק checked, a window containing the verse-end mark ׃ is skipped,
-                // so no hit is taken across a verse boundary.
-                if (rbtnבתוך_פסוק.Checked && leghet.Contains('׃') && leghet[leghet.Length-1]!='׃')
+                // With rbtnבתוך_פסוק checked, a window holding the verse-end mark ׃ before its last
+                // word is skipped, so no hit is taken across a verse boundary.
+                if (rbtnבתוך_פסוק.Checked && leghet.Contains('׃') && leghet[leghet.Length-2]!='׃')
                     continue;
                 // Source and Text follow the window through the texts. Past the last verse of דברים,
                 // מלאכי or דברי הימים ב', the next verse depends on which collections are
@@ -245,7 +245,7 @@ namespace מחשבון_רמז_2
             if (!int.TryParse(searchWord, out number))
                 number = calc.רגיל(searchWord, Rules);
             אתחול_גימטריה(number, lblNumערך_מספרי);
-            for (int j = 0; j < words.Count - parseLength; j++)
+            for (int j = 0; j < words.Count; j++)
             {
                 //ערכת עדכונים
                 הוספה_לבר_חישוב(pbarגימטריה); הוספה_לבר_חישוב(pbarחישוב);
@@ -287,10 +287,10 @@ namespace מחשבון_רמז_2
                 while (g < number && j + count < words.Count)
                 {
                     rowTrying += words[j + count] + " ";
-                    // With rbtnשלא_בתוך_פסוק checked, growth stops as soon as the run contains the
-                    // verse-end mark ׃, before its value is taken.
-                    if (rowTrying.Contains("׃") && rowTrying[rowTrying.Length-1] != '׃' &&
-                        rbtnשלא_בתוך_פסוק.Checked)
+                    // With rbtnבתוך_פסוק checked, growth stops as soon as the run holds the verse-end
+                    // mark ׃ before its last word, before its value is taken.
+                    if (rowTrying.Contains("׃") && rowTrying[rowTrying.Length-2] != '׃' &&
+                        rbtnבתוך_פסוק.Checked)
                         break;
                     g = calc.רגיל(rowTrying,Rules);
                     if (g == number)

@@ -147,12 +147,16 @@ namespace מחשבון_רמז_2.Tests
         {
             w.שדה<CheckBox>("cbxשמירת_כל_הערכים").Checked = true;
             w.שדה<CheckBox>("cbxמחיקת_ערכים_בסוף_שמירה").Checked = true;
+            // The main text is typed first: its row still gets its own figures.
+            לשונית(w.Form, "tabPage2");
+            w.שדה<RichTextBox>("rtxtטקסט").Text = "רמז";
             w.שדה<TextBox>("txtהשוואה1").Text = "12";
             w.שדה<TextBox>("txtהשוואה3").Text = "חסד";
-            שמור(w.Form, "רמז");
+            w.שדה<Button>("btnשמור_להסטוריה").PerformClick();
 
             var twelve = new חישוב().מספר_למילה("12", w.שדה<Dictionary<string, string>>("Rules"));
             Assert.Equal(new[] { "רמז", twelve, "חסד" }, טקסטים(מספרים(w.Form)));
+            Assert.Equal("247", תא(מספרים(w.Form), 0, "רגיל"));
             Assert.Equal("", w.שדה<TextBox>("txtהשוואה1").Text);
             Assert.Equal("", w.שדה<RichTextBox>("rtxtטקסט").Text);
         }
@@ -218,6 +222,8 @@ namespace מחשבון_רמז_2.Tests
             שמור(w.Form, "שלום");
             w.שדה<TextBox>("txtסינון_לפי_טקסט").Text = "ש";
             Assert.Equal(new[] { "שלום" }, טקסטים(מספרים(w.Form)));
+            Assert.Contains("שלום", טקסטים(אותיות(w.Form)));
+            Assert.DoesNotContain("רמז", טקסטים(אותיות(w.Form)));
             w.שדה<TextBox>("txtסינון_לפי_טקסט").Text = "";
             Assert.Equal(new[] { "רמז", "שלום" }, טקסטים(מספרים(w.Form)));
 
@@ -262,6 +268,11 @@ namespace מחשבון_רמז_2.Tests
             Assert.Equal(new[] { "אור", "רמז" }, טקסטים(מספרים(form)));
             Assert.Equal(new[] { "אור", "רמז" }, טקסטים(אותיות(form)));
             Assert.Equal(new[] { "אור", "רמז" }, ש<List<ערך_הסטוריה>>(form, "numHistory").Select(h => h.Word));
+
+            // A file that is not a save file adds nothing.
+            File.WriteAllText("טקסט.txt", "רמז");
+            עם_דיאלוגים(() => ש<Button>(form, "btnהעלה_קובץ_הסטוריה").PerformClick(), Path.GetFullPath("טקסט.txt"));
+            Assert.Equal(new[] { "אור", "רמז" }, טקסטים(מספרים(form)));
         }
 
         [Fact]
@@ -371,10 +382,11 @@ namespace מחשבון_רמז_2.Tests
             Assert.True(File.Exists("חדש.sav"));
             Assert.Empty(מספרים(w.Form).Items);
             שמור(w.Form, "אור");
-            w.Form.Close();
+            עם_דיאלוגים(() => w.שדה<Button>("btnהחלפת_קובץ_שמירה").PerformClick(), null, f => בחר_קובץ(f, "שמירה.sav"));
 
-            var form = פתח_עם("חדש.sav");
-            Assert.Equal(new[] { "אור" }, טקסטים(מספרים(form)));
+            var saved = new חישוב();
+            saved.טען_היסטוריה("חדש.sav");
+            Assert.Equal(new[] { "אור" }, saved.HistorySave.NewNumHistory.Select(h => h.Word));
         }
 
         private מחשבון_רמז פתח_עם(string file)

@@ -51,9 +51,9 @@ namespace מחשבון_רמז_2.Tests
             חלון_ראשי_מוצג.המתן(() => btn.Enabled);
 
             var words = w.שדה<string>("tora").Split(חישוב.splits, StringSplitOptions.RemoveEmptyEntries).Length;
-            // Each stage moves the bar once per window of three words.
+            // The letter stages move the bar once per window of three words, the gematria stage once per word.
             Assert.Equal(3 * words, all.Maximum);
-            Assert.Equal(3 * (words - 3), all.Value);
+            Assert.Equal(2 * (words - 2) + words, all.Value);
             foreach (var t in new[] { "חישוב_כללי", "דילוגים", "גימטריה" })
             {
                 var lst = w.שדה<ListView>("lst" + t);
@@ -68,6 +68,13 @@ namespace מחשבון_רמז_2.Tests
             gematria.Items[0].Selected = true;
             Assert.Equal(" בראשית: א', א'", w.שדה<TextBox>("txtמקור_חישוב").Text);
             Assert.StartsWith("בְּרֵאשִׁ֖ית בָּרָ֣א", w.שדה<RichTextBox>("rtxtטקסט_נבחר_חישוב").Text);
+            // A right click (WM_CONTEXTMENU) opens the menu on the list; "העתק מילים" copies from it.
+            Clipboard.SetText("-");
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(gematria, new object[] { Message.Create(gematria.Handle, 0x7B, gematria.Handle, new IntPtr(-1)) });
+            w.שדה<ToolStripMenuItem>("tsmחישוב_טבלה_העתק_מילים").PerformClick();
+            w.שדה<ContextMenuStrip>("cmsחישוב_טבלה").Close();
+            Assert.Equal(gematria.Items[0].SubItems[1].Text, Clipboard.GetText());
 
             // A double-click on a skip row opens its skip view.
             var skips = w.שדה<ListView>("lstדילוגים");
@@ -87,6 +94,28 @@ namespace מחשבון_רמז_2.Tests
                 לחץ("lstדילוגים_DoubleClick", skips);
             }
             Assert.Equal("דילוג " + skips.Items[0].Text, shown);
+        }
+
+        /// <summary>Runs the chosen stages to their end and gives the rows of the table named.</summary>
+        private string[] שורות(string table, string word, string radio, params string[] stages)
+        {
+            בחר(word, new[] { "תורה" }, stages);
+            w.שדה<RadioButton>(radio).Checked = true;
+            w.שדה<Button>("btnחשב").PerformClick();
+            חלון_ראשי_מוצג.המתן(() => w.שדה<Button>("btnחשב").Enabled);
+            return w.שדה<ListView>(table).Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text).ToArray();
+        }
+
+        [Fact]
+        public void בתוך_פסוק_בלבד_או_גם_מעבר_לסופו()
+        {
+            // A skip window may end at a verse end (נשבע לאבתיך׃, skip 2).
+            w.שדה<NumericUpDown>("numדילוג_התחלה").Value = 2;
+            w.שדה<NumericUpDown>("numדילוג_סוף").Value = 2;
+            Assert.Contains(שורות("lstדילוגים", "את", "rbtnבתוך_פסוק", "דילוג", "גימטריה"), s => s.TrimEnd().EndsWith("׃"));
+            // הארץ (296): runs within a verse, one of them ending at בראשית א' א', and two more across a verse end.
+            Assert.Equal(11, שורות("lstגימטריה", "הארץ", "rbtnבתוך_פסוק", "גימטריה").Length);
+            Assert.Equal(13, שורות("lstגימטריה", "הארץ", "rbtnשלא_בתוך_פסוק", "גימטריה").Length);
         }
 
         /// <summary>

@@ -133,6 +133,22 @@ namespace מחשבון_רמז_2.Tests
 
             ש<RadioButton>("rbtnהשוואה3").PerformClick();
             Assert.Equal("7", ערך("רגיל"));
+
+            // Boxes 1 and 2 keep their repeat count when their radio brings them back and when a
+            // setting recomputes them.
+            var side = ש<ComboBox>("coxש_צד");
+            side.SelectedIndex = 0;
+            ש<NumericUpDown>("numהשוואה1").Value = 3;
+            ש<NumericUpDown>("numהשוואה2").Value = 3;
+            foreach (var (box, sum) in new[] { ("1", "6"), ("2", "9") })
+            {
+                ש<RadioButton>("rbtnהשוואה3").PerformClick();
+                ש<RadioButton>("rbtnהשוואה" + box).PerformClick();
+                Assert.Equal(sum, ערך("רגיל"));
+                side.SelectedIndex = 1;
+                Assert.Equal(sum, ערך("רגיל"));
+                side.SelectedIndex = 0;
+            }
             ש<RadioButton>("rbtnטקסט").PerformClick();
             Assert.Equal("400", ערך("רגיל"));
             Assert.Equal("טקסט כללי", ש<Label>("lblסוג_חישוב").Text);

@@ -110,6 +110,12 @@ namespace מחשבון_רמז_2.Tests
                 titles.AddRange(עם_חלון(() => לחץ(w.Form, name + "_DoubleClick"), f => f.Close()));
             }
             Assert.Equal(new[] { "ראשי תיבות", "דילוג 2" }, titles);
+
+            // The last window and the last word are searched too.
+            הדבק("אב בית ראש אם ברא");
+            חפש_ג("ברא");
+            Assert.Equal(6, w.שדה<ListView>("lstחישוב_כללי_ג").Items.Count);
+            Assert.Equal(new[] { "גימטריה|ברא " }, שורות(w.שדה<ListView>("lstגימטריה_ג")));
         }
 
         [Fact]
@@ -198,6 +204,9 @@ namespace מחשבון_רמז_2.Tests
                     var panel = Assert.Single(panels);
                     Assert.Equal(Color.Green.ToArgb(), panel.BackColor.ToArgb());
                     Assert.Equal("למיד", panel.Controls.OfType<ComboBox>().Single(c => (string)c.Tag == "ל").Text);
+                    // The add panel keeps its own spellings too.
+                    var add = (ComboBox)typeof(מחשבון_רמז).GetField("coxל_הוספת_מילוי", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(again);
+                    Assert.Equal("למיד", add.Text);
                     var tora = (Thread)typeof(מחשבון_רמז).GetField("Tora", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(again);
                     חלון_ראשי_מוצג.המתן(() => !tora.IsAlive);
                 }
