@@ -113,7 +113,7 @@ namespace מחשבון_רמז_2.Tests
             w.שדה<NumericUpDown>("numדילוג_התחלה").Value = 2;
             w.שדה<NumericUpDown>("numדילוג_סוף").Value = 2;
             Assert.Contains(שורות("lstדילוגים", "את", "rbtnבתוך_פסוק", "דילוג", "גימטריה"), s => s.TrimEnd().EndsWith("׃"));
-            // הארץ (296): runs within a verse, one of them ending at בראשית א' א', and two more across a verse end.
+            // הארץ (296): 11 runs within a verse (one ends at בראשית א' א'), 13 with the two that cross a verse end.
             Assert.Equal(11, שורות("lstגימטריה", "הארץ", "rbtnבתוך_פסוק", "גימטריה").Length);
             Assert.Equal(13, שורות("lstגימטריה", "הארץ", "rbtnשלא_בתוך_פסוק", "גימטריה").Length);
         }
