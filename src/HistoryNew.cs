@@ -387,21 +387,21 @@ namespace מחשבון_רמז_2
             }
         }
         /// <summary>
-        /// IndexItem is used as a position in this table, so it only points at the right row while
-        /// the table holds the same rows in the same order as the sender.
+        /// The row is found by matching its first cell against the entry's Word, so it is found
+        /// whatever rows this table shows.
         /// </summary>
         private void עדכון_טבלה_מחיקה(object sender, ריענון_הסטוריהEventArgs e)
         {
             if (e.NumOrWord == מספר_או_מילה.מספר)
             {
                 NumHistory.Remove(e.UpdateValu);
-                lstהסטוריה_מספרים.Items.RemoveAt(e.IndexItem);
+                lstהסטוריה_מספרים.Items.Remove(lstהסטוריה_מספרים.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == e.UpdateValu?.Word));
             }
 
             if (e.NumOrWord == מספר_או_מילה.מילה)
             {
                 WordsHistory.Remove(e.UpdateValu);
-                lstהסטוריה_אותיות.Items.RemoveAt(e.IndexItem);
+                lstהסטוריה_אותיות.Items.Remove(lstהסטוריה_אותיות.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == e.UpdateValu?.Word));
             }
         }
         #endregion
