@@ -221,6 +221,8 @@ namespace מחשבון_רמז_2
             // Shrinking steps by 1 while growing steps by 2, so a grow followed by a shrink does
             // not return to the starting size. The Font constructor needs a size above zero, so a
             // size of 1 cannot be shrunk again.
+            if (size <= 1)
+                return;
             size--;
             rtxtטקסטים_שמורים.Font = new Font(rtxtטקסטים_שמורים.Font.Name, size, rtxtטקסטים_שמורים.Font.Style, rtxtטקסטים_שמורים.Font.Unit);
             tsגודל.Text = size.ToString();
