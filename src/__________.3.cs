@@ -357,6 +357,7 @@ namespace מחשבון_רמז_2
 
             lstהסטוריה_מספרים.Items.Clear();
             lstהסטוריה_אותיות.Items.Clear();
+            lstסימון_מספרים.Items.Clear();
             
             גימטריה();
         }
@@ -462,7 +463,15 @@ namespace מחשבון_רמז_2
         {
             Process proc = System.Diagnostics.Process.Start("calc.exe");
             // This blocks the UI thread until the calculator is ready for input.
-            proc.WaitForInputIdle();
+            // A calculator that has already exited, or has no window, throws
+            // InvalidOperationException here; it is left alone.
+            try
+            {
+                proc.WaitForInputIdle();
+            }
+            catch (InvalidOperationException)
+            {
+            }
         }
 
         private void btnחלון_הסטוריה_Click(object sender, EventArgs e)
