@@ -183,19 +183,19 @@ namespace מחשבון_רמז_2
         {
 
 
-            // Each branch removes the entry from the history list and removes the row at IndexItem
-            // from its list view.
+            // Each branch removes the entry from the history list and the row whose first cell is
+            // its Word from its list view, whatever rows the sender's table shows.
             if (e.NumOrWord == מספר_או_מילה.מספר)
             {
                 numHistory.Remove(e.UpdateValu);
-                lstהסטוריה_מספרים.Items.RemoveAt(e.IndexItem);
+                lstהסטוריה_מספרים.Items.Remove(lstהסטוריה_מספרים.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == e.UpdateValu?.Word));
 
             }
 
             if (e.NumOrWord == מספר_או_מילה.מילה)
             {
                 wordsHistory.Remove(e.UpdateValu);
-                lstהסטוריה_אותיות.Items.RemoveAt(e.IndexItem);
+                lstהסטוריה_אותיות.Items.Remove(lstהסטוריה_אותיות.Items.Cast<ListViewItem>().FirstOrDefault(i => i.Text == e.UpdateValu?.Word));
             }
 
         }
