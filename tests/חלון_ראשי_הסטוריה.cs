@@ -293,6 +293,22 @@ namespace מחשבון_רמז_2.Tests
             Assert.Equal(new[] { "אור" }, טקסטים(מספרים(w.Form)));
             Assert.Equal(new[] { "אור" }, טקסטים(אותיות(w.Form)));
             Assert.Equal(new[] { "אור" }, w.שדה<List<ערך_הסטוריה>>("wordsHistory").Select(h => h.Word));
+
+            // A filter on the other window's table leaves it other rows: each delete takes the row of its word.
+            שמור(w.Form, "חסד");
+            שמור(w.Form, "שלום");
+            ש<TextBox>(history, "txtסינון_לפי_טקסט").Text = "ס";
+            w.שדה<ComboBox>("coxמחיקה_מההסטוריה").Text = "מספרים";
+            מספרים(w.Form).Items[0].Selected = true;
+            w.שדה<Button>("btnמחק_מההסטוריה").PerformClick();
+            Assert.Equal(new[] { "חסד" }, טקסטים(ש<ListView>(history, "lstהסטוריה_מספרים")));
+
+            w.שדה<TextBox>("txtסינון_לפי_טקסט").Text = "ש";
+            ש<TextBox>(history, "txtסינון_לפי_טקסט").Text = "";
+            ש<ComboBox>(history, "coxמחיקה_מההסטוריה").Text = "מספרים";
+            ש<ListView>(history, "lstהסטוריה_מספרים").Items[0].Selected = true;
+            ש<Button>(history, "btnמחק_מההסטוריה").PerformClick();
+            Assert.Equal(new[] { "שלום" }, טקסטים(מספרים(w.Form)));
         }
 
         [Fact]
@@ -362,11 +378,14 @@ namespace מחשבון_רמז_2.Tests
         {
             שני_קבצים();
             var form = פתח_עם("א.sav");
+            ש<NumericUpDown>(form, "numסימון_מספרים").Value = 3;
+            typeof(מחשבון_רמז).GetMethod("btnהוסף_סימון_מספרים_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
             לשונית(form, "tabPage7");
             עם_דיאלוגים(() => ש<Button>(form, "btnהחלפת_קובץ_שמירה").PerformClick(), null, f => בחר_קובץ(f, "שמירה.sav"));
             Assert.Equal("שם שמירה: שמירה", ש<Button>(form, "btnשם_שמירה").Text);
             Assert.Equal(new[] { "אור" }, טקסטים(מספרים(form)));
             Assert.Equal(new[] { "אור" }, טקסטים(אותיות(form)));
+            Assert.Empty(ש<ListBox>(form, "lstסימון_מספרים").Items); // שמירה.sav marks no number
         }
 
         [Fact]

@@ -155,6 +155,8 @@ namespace מחשבון_רמז_2.Tests
                     Assert.True(lst.Items.Count > 0, b.Name);
                     string first = מקור(lst, 0), last = מקור(lst, lst.Items.Count - 1);
                     var book = first.Substring(1, first.IndexOf(':') - 1);
+                    // The first row shows the text of its own verse.
+                    Assert.Equal(new תנך_ומשנה().פסוק_או_משנה(book, first.Split(':')[1].Split(',')[0].Trim(), first.Split(',')[1].Trim()), lst.Items[0].SubItems[2].Text);
                     if (tab == "tabPage9")
                     {
                         // A portion: from its own first verse to its last, the verses either side in others.
@@ -261,6 +263,11 @@ namespace מחשבון_רמז_2.Tests
             Assert.Equal(size + 2, box.Font.Size);
             F<ToolStripButton>("tsהקטן").PerformClick();
             Assert.Equal(size + 1, box.Font.Size);
+            while (box.Font.Size > 1)
+                F<ToolStripButton>("tsהקטן").PerformClick();
+            size = box.Font.Size;
+            F<ToolStripButton>("tsהקטן").PerformClick();
+            Assert.Equal(size, box.Font.Size);
             F<ToolStripButton>("tsמודגש").PerformClick();
             Assert.True(box.Font.Bold);
             F<ToolStripButton>("tsנטוי").PerformClick();
