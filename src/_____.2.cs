@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Drawing;
@@ -79,6 +82,47 @@ namespace מחשבון_רמז_2
             SaveTexts = file.SaveTexts;
             MarkNumbers = file.MarkNumbers;
             MarkNumbersColor = file.MarkNumbersColor;
+        }
+    }
+
+    /// <summary>
+    /// Lets a save file name only the types that a שמירה holds, so that a file received from
+    /// someone else cannot make BinaryFormatter build any other object.
+    /// </summary>
+    public class סוגי_שמירה : SerializationBinder
+    {
+        private static readonly Type[] מותרים =
+        {
+            typeof(שמירה), typeof(ערך_הסטוריה), typeof(פנל_מילוי), typeof(סוג), typeof(ערך),
+            typeof(string), typeof(bool), typeof(Color),
+            typeof(List<>), typeof(Dictionary<,>), typeof(KeyValuePair<,>), typeof(Tuple<,>),
+            EqualityComparer<string>.Default.GetType().GetGenericTypeDefinition(),
+            EqualityComparer<סוג>.Default.GetType().GetGenericTypeDefinition()
+        };
+
+        public override Type BindToType(string assemblyName, string typeName)
+        {
+            // Assemblies are loaded from their parsed names: Mono misreads a Hebrew assembly name
+            // given in the type's string.
+            Type type = Type.GetType(typeName + ", " + assemblyName, Assembly.Load, null, false);
+            if (type == null || !מותר(type))
+            {
+                throw new SerializationException(typeName);
+            }
+            return type;
+        }
+
+        private static bool מותר(Type type)
+        {
+            if (type.IsArray)
+            {
+                return מותר(type.GetElementType());
+            }
+            if (type.IsGenericType)
+            {
+                return מותרים.Contains(type.GetGenericTypeDefinition()) && type.GetGenericArguments().All(מותר);
+            }
+            return מותרים.Contains(type);
         }
     }
 }

@@ -2945,6 +2945,7 @@ namespace מחשבון_רמז_2
                     {
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-us");
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new סוגי_שמירה();
                         object sg = formatter.Deserialize(stream);
                         SaveG = (שמירה)sg;
                         if (SaveG.History != null)
@@ -2981,6 +2982,7 @@ namespace מחשבון_רמז_2
                     using (FileStream stream = new FileStream(fileInfo.FullName, FileMode.Open))
                     {
                         BinaryFormatter formatter = new BinaryFormatter();
+                        formatter.Binder = new סוגי_שמירה();
                         HistorySave = (שמירה)formatter.Deserialize(stream);
                         if (HistorySave.History != null)
                         {
