@@ -137,6 +137,8 @@ namespace מחשבון_רמז_2
             Albm = 0;
             Aikbchr = 0;
             Achsbta = 0;
+            shuruk = false;
+            sh = false;
         } 
         #endregion
 
@@ -764,6 +766,8 @@ namespace מחשבון_רמז_2
         public int ניקוד(string text)
         {
             int num = 0;
+            shuruk = false;
+            sh = false;
             foreach (char item in text)
             {
 
