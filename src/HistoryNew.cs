@@ -271,10 +271,7 @@ namespace מחשבון_רמז_2
                 }
             }
 
-            // Clear() drops both columns and items, so the words table is rebuilt with only its
-            // first column and the fixed label rows. Matching word rows are added after them and
-            // fill only that column.
-            איפוס_טבלת_אותיות(lstהסטוריה_אותיות.Columns[0]);
+            lstהסטוריה_אותיות.Items.Clear();
             foreach (var word in WordsHistory.Select(w => w.Word))
             {
 

@@ -31,9 +31,7 @@ namespace מחשבון_רמז_2
                 }
             }
 
-            // This resets the letter table to its label column and fixed rows before the matching
-            // entries are added.
-            איפוס_טבלת_אותיות();
+            lstהסטוריה_אותיות.Items.Clear();
 
             foreach (string word in wordsHistory.Select(w => w.Word))
             {
