@@ -122,7 +122,7 @@ namespace מחשבון_רמז_2
 
         private void rbtnמספרים_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.cbxLstעמודות.Items.Count != HedersNum.Count)
+            if (rbtnמספרים.Checked)
             {
                 this.cbxLstעמודות.Items.Clear();
 
@@ -134,7 +134,7 @@ namespace מחשבון_רמז_2
 
         private void rbtnאותיות_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.cbxLstעמודות.Items.Count != HedersWords.Count)
+            if (rbtnאותיות.Checked)
             {
                 this.cbxLstעמודות.Items.Clear();
                 this.cbxLstעמודות.Items.AddRange(HedersWords.ToArray());
