@@ -231,7 +231,7 @@ namespace מחשבון_רמז_2
             // openFileDialog1
             // 
             this.openFileDialog1.FileName = "openFileDialog1";
-            this.openFileDialog1.Filter = "\"קובץ שמירה (*.sav)|*.sav\"";
+            this.openFileDialog1.Filter = "קובץ שמירה (*.sav)|*.sav";
             // 
             // cmsטקסט_גימטריה
             // 
