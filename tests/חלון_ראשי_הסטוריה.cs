@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
 using DocumentFormat.OpenXml.Packaging;
@@ -220,12 +221,14 @@ namespace מחשבון_רמז_2.Tests
         {
             שמור(w.Form, "רמז");
             שמור(w.Form, "שלום");
+            int columns = אותיות(w.Form).Columns.Count;
             w.שדה<TextBox>("txtסינון_לפי_טקסט").Text = "ש";
             Assert.Equal(new[] { "שלום" }, טקסטים(מספרים(w.Form)));
-            Assert.Contains("שלום", טקסטים(אותיות(w.Form)));
-            Assert.DoesNotContain("רמז", טקסטים(אותיות(w.Form)));
+            Assert.Equal(new[] { "שלום" }, טקסטים(אותיות(w.Form)));
+            Assert.Equal(columns, אותיות(w.Form).Columns.Count);
             w.שדה<TextBox>("txtסינון_לפי_טקסט").Text = "";
             Assert.Equal(new[] { "רמז", "שלום" }, טקסטים(מספרים(w.Form)));
+            Assert.Equal(new[] { "רמז", "שלום" }, טקסטים(אותיות(w.Form)));
 
             w.שדה<NumericUpDown>("numסינון_לפי_מספר").Value = 24;
             Assert.Empty(מספרים(w.Form).Items);
@@ -272,6 +275,13 @@ namespace מחשבון_רמז_2.Tests
             // A file that is not a save file adds nothing.
             File.WriteAllText("טקסט.txt", "רמז");
             עם_דיאלוגים(() => ש<Button>(form, "btnהעלה_קובץ_הסטוריה").PerformClick(), Path.GetFullPath("טקסט.txt"));
+            Assert.Equal(new[] { "אור", "רמז" }, טקסטים(מספרים(form)));
+
+            // Nor does one that names a type a save never holds (here another key comparer).
+            var other = new שמירה(new List<string>(), new Dictionary<string, string>(StringComparer.Ordinal));
+            other.NewNumHistory.Add(new ערך_הסטוריה { Word = "חסד", TypeAndValue = new Dictionary<סוג, ערך>() });
+            using (var stream = File.Create("זר.sav")) new BinaryFormatter().Serialize(stream, other);
+            עם_דיאלוגים(() => ש<Button>(form, "btnהעלה_קובץ_הסטוריה").PerformClick(), Path.GetFullPath("זר.sav"));
             Assert.Equal(new[] { "אור", "רמז" }, טקסטים(מספרים(form)));
         }
 

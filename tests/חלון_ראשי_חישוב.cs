@@ -74,6 +74,14 @@ namespace מחשבון_רמז_2.Tests
             ש<RichTextBox>("rtxtטקסט").Text = "אבגדהוזחטיכלמנסעפצקרשתךםןףץ";
             Assert.True(ש<Label>("lblכל_האותיות_נמצאות").Visible);
 
+            // A holam or a dagesh that ends one text counts nothing in the next.
+            ש<RichTextBox>("rtxtטקסט").Text = "בֹ";
+            ש<RichTextBox>("rtxtטקסט").Text = "ש";
+            Assert.Equal("0", ערך("ניקוד"));
+            ש<RichTextBox>("rtxtטקסט").Text = "בּ";
+            ש<RichTextBox>("rtxtטקסט").Text = "ו";
+            Assert.Equal("0", ערך("ניקוד"));
+
             ש<RichTextBox>("rtxtטקסט").Text = "";
             Assert.Equal("0", ערך("רגיל"));
             Assert.Equal("", ש<TextBox>("txtאת_בש").Text);

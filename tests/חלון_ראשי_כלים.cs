@@ -88,6 +88,14 @@ namespace מחשבון_רמז_2.Tests
             כל_הפקדים(window).OfType<ComboBox>().Single().Text = "א\"ת - ב\"ש";
             Assert.Equal("תש רק", rtxt.Text);
             window.Close();
+
+            // A holam that ends the main window's text counts nothing in the pasted one.
+            w.שדה<RichTextBox>("rtxtטקסט").Text = "בֹ";
+            הדבק("ש");
+            w.שדה<Button>("btnחשב_גדול").PerformClick();
+            חלון_ראשי_מוצג.המתן(() => !w.שדה<Thread>("BigCalc").IsAlive);
+            Application.DoEvents();
+            Assert.Equal("0", w.שדה<Label>("lblNumניקוד_ג").Text);
         }
 
         [Fact]

@@ -89,7 +89,7 @@ namespace מחשבון_רמז_2.Tests
         }
 
         private static readonly List<string> namesNum = new List<string> { "טקסט", "רגיל", "גדול" };
-        private static readonly List<string> namesWords = new List<string> { "טקסט" };
+        private static readonly List<string> namesWords = new List<string> { "טקסט", "א\"ת - ב\"ש" };
 
         private static List<ערך_הסטוריה> numHistory() => new List<ערך_הסטוריה>
         {
@@ -146,6 +146,11 @@ namespace מחשבון_רמז_2.Tests
             var history = חלון_הסטוריה(numHistory());
             ((TextBox)שדה(history, "txtסינון_לפי_טקסט")).Text = "ר";
             Assert.Equal(new[] { "רמז", "אור" }, שורות((ListView)שדה(history, "lstהסטוריה_מספרים")).Select(r => r[0]));
+            // The words table keeps its columns and shows the matching word alone; its boxes still hide their columns.
+            var words = (ListView)שדה(history, "lstהסטוריה_אותיות");
+            Assert.Equal(new[] { new[] { "רמז", "" } }, שורות(words));
+            ((CheckedListBox)שדה(history, "cbxlstאותיות")).SetItemChecked(1, false);
+            Assert.Equal(0, words.Columns[1].Width);
         }
 
         private List<string> יצוא(bool twoColumns, string file)
@@ -173,6 +178,15 @@ namespace מחשבון_רמז_2.Tests
                     .Select(r => r.Elements<Cell>().Select(c => c.CellValue.Text).ToArray()).ToList();
                 Assert.Equal(new[] { new[] { "טקסט", "גדול" }, new[] { "רמז", "247" }, new[] { "אור", "207" }, new[] { "שלום", "936" } }, rows);
             }
+
+            // As many word headers as number headers: each choice still lists its own headers.
+            var sameCount = new List<string> { "טקסט", "מילוי", "א\"ת - ב\"ש" };
+            var export = הצג(new בחר_עמודות(namesNum, sameCount, numHistory(), new List<ערך_הסטוריה>()));
+            var columns = (CheckedListBox)שדה(export, "cbxLstעמודות");
+            ((RadioButton)שדה(export, "rbtnאותיות")).Checked = true;
+            Assert.Equal(sameCount, columns.Items.Cast<string>());
+            ((RadioButton)שדה(export, "rbtnמספרים")).Checked = true;
+            Assert.Equal(namesNum, columns.Items.Cast<string>());
         }
 
         [Fact]

@@ -138,6 +138,11 @@ namespace מחשבון_רמז_2.Tests
             var row = Assert.Single(loaded.NewNumHistory);
             Assert.Equal("רמז", row.Word);
             Assert.Equal("247", row.TypeAndValue.Single(t => t.Key.Type == "רגיל").Value.Value);
+
+            // A file that names a type a save never holds loads as a new save.
+            calc.SaveG.ComboBoxs = new Dictionary<string, string>(StringComparer.Ordinal);
+            calc.שמור();
+            Assert.Empty(new חישוב(new שמירה(new List<string>(), כללים_ראשונים()), file).SaveG.NewNumHistory);
         }
 
         [Fact]
