@@ -3,7 +3,7 @@ using System.Windows.Forms;
 namespace מחשבון_רמז_2
 {
     /// <summary>
-    /// Nothing in the program opens this window; its designer half is all the first commit
+    /// Nothing in the program opens this window; its designer half is all that the code
     /// holds of it, so the handlers it wires do nothing.
     /// </summary>
     public partial class פרק : Form

@@ -27,7 +27,7 @@ namespace מחשבון_רמז_2.Tests
         [Fact]
         public void חלונות_המידע_נפתחים_עם_הטקסט_שלהם()
         {
-            // As the main window's label handlers create them (__________.3.cs:404-443, :505).
+            // As the main window's label handlers create them (the lbl…_Click handlers of מחשבון_רמז.התחלה_וחלונות_עזר.cs).
             var forms = new Form[] { new מידע_חיפוש(), new חומש_בינו(), new נפוצים(), new שונים(),
                 new מספר_לאותיות(), new חילופי_אותיות(), new תודות() };
             foreach (var f in forms)
