@@ -188,8 +188,8 @@ namespace מחשבון_רמז_2
 			{
 				// Panel names must have at least ten characters, and the rest is shown as the item
 				// text.
-				var color = panel.Name.Substring(10);
-				var lvi = new ListViewItem(color);
+				var מספר_פנל = panel.Name.Substring(10);
+				var lvi = new ListViewItem(מספר_פנל);
 				// The full name is kept to match panels on confirm.
 				lvi.Tag = panel.Name;
 				lvi.BackColor = panel.BackColor;

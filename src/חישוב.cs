@@ -1597,165 +1597,165 @@ namespace מחשבון_רמז_2
 
         private string אות_לפני(char letter, string method)
         {
-            string letterAfter;
+            string letterBefore;
             switch (letter)
             {
                 case 'א':
                     if (method == "פענח רזא")
                     {
-                        letterAfter = "ת";
+                        letterBefore = "ת";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "א";
+                        letterBefore = "א";
                     }
                     else if (method == "ספר הפליאה")
                     {
-                        letterAfter = "ב";
+                        letterBefore = "ב";
                     }
                     else
                     {
-                        letterAfter = "";
+                        letterBefore = "";
                     }
                     break;
                 case 'ב':
-                    letterAfter = "א";
+                    letterBefore = "א";
                     break;
                 case 'ג':
-                    letterAfter = "ב";
+                    letterBefore = "ב";
                     break;
                 case 'ד':
-                    letterAfter = "ג";
+                    letterBefore = "ג";
                     break;
                 case 'ה':
-                    letterAfter = "ד";
+                    letterBefore = "ד";
                     break;
                 case 'ו':
-                    letterAfter = "ה";
+                    letterBefore = "ה";
                     break;
                 case 'ז':
-                    letterAfter = "ו";
+                    letterBefore = "ו";
                     break;
                 case 'ח':
-                    letterAfter = "ז";
+                    letterBefore = "ז";
                     break;
                 case 'ט':
-                    letterAfter = "ח";
+                    letterBefore = "ח";
                     break;
                 case 'י':
-                    letterAfter = "ט";
+                    letterBefore = "ט";
                     break;
                 case 'כ':
-                    letterAfter = "י";
+                    letterBefore = "י";
                     break;
                 case 'ל':
-                    letterAfter = "כ";
+                    letterBefore = "כ";
                     break;
                 case 'מ':
-                    letterAfter = "ל";
+                    letterBefore = "ל";
                     break;
                 case 'נ':
-                    letterAfter = "מ";
+                    letterBefore = "מ";
                     break;
                 case 'ס':
-                    letterAfter = "נ";
+                    letterBefore = "נ";
                     break;
                 case 'ע':
-                    letterAfter = "ס";
+                    letterBefore = "ס";
                     break;
                 case 'פ':
-                    letterAfter = "ע";
+                    letterBefore = "ע";
                     break;
                 case 'צ':
-                    letterAfter = "פ";
+                    letterBefore = "פ";
                     break;
                 case 'ק':
-                    letterAfter = "צ";
+                    letterBefore = "צ";
                     break;
                 case 'ר':
-                    letterAfter = "ק";
+                    letterBefore = "ק";
                     break;
                 case 'ש':
-                    letterAfter = "ר";
+                    letterBefore = "ר";
                     break;
                 case 'ת':
-                    letterAfter = "ש";
+                    letterBefore = "ש";
                     break;
                 case 'ך':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "י";
+                        letterBefore = "י";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "כ";
+                        letterBefore = "כ";
                     }
                     else
                     {
-                        letterAfter = "ת";
+                        letterBefore = "ת";
                     }
                     break;
                 case 'ם':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "ל";
+                        letterBefore = "ל";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "מ";
+                        letterBefore = "מ";
                     }
                     else
                     {
-                        letterAfter = "ך";
+                        letterBefore = "ך";
                     }
                     break;
                 case 'ן':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "מ";
+                        letterBefore = "מ";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "נ";
+                        letterBefore = "נ";
                     }
                     else
                     {
-                        letterAfter = "ם";
+                        letterBefore = "ם";
                     }
                     break;
                 case 'ף':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "ע";
+                        letterBefore = "ע";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "פ";
+                        letterBefore = "פ";
                     }
                     else
                     {
-                        letterAfter = "ן";
+                        letterBefore = "ן";
                     }
                     break;
                 case 'ץ':
                     if (method == "פענח רזא" || method == "ספר הפליאה")
                     {
-                        letterAfter = "פ";
+                        letterBefore = "פ";
                     }
                     else if (method == "האר\"י")
                     {
-                        letterAfter = "צ";
+                        letterBefore = "צ";
                     }
                     else
                     {
-                        letterAfter = "ף";
+                        letterBefore = "ף";
                     }
                     break;
                 default:
-                    letterAfter = " ";
+                    letterBefore = " ";
                     break;
             }
-            return letterAfter;
+            return letterBefore;
         }
 
         public string מילה_אחרי(string text, bool big)

@@ -67,7 +67,7 @@ namespace מחשבון_רמז_2
         private List<TextBox> textsMiluy;
         // The delegates behind the events UpdateHistoryAdd and UpdateHistoryDelete.
         private EventHandler<ריענון_הסטוריהEventArgs> רענון_הסטוריה;
-        private EventHandler<ריענון_הסטוריהEventArgs> רענון_ירוק_הסטוריה;
+        private EventHandler<ריענון_הסטוריהEventArgs> רענון_מחיקה_הסטוריה;
         #endregion
 
         #region אותיות הימצאות

@@ -382,8 +382,8 @@ namespace מחשבון_רמז_2
         #region תוספות למחלקות
         private void מחשבון_רמז_SizeChanged(object sender, EventArgs e)
         {
-            var guh = new גובה_חלון_וטאב { HeighTag = heighTag, HeightForm = height, WidthForm = width, WidthTag = widthTag };
-            תוספות_למחלקות.שינוי_גודל_חלון(this, tagכללי, guh);
+            var sizes = new גובה_חלון_וטאב { HeighTag = heighTag, HeightForm = height, WidthForm = width, WidthTag = widthTag };
+            תוספות_למחלקות.שינוי_גודל_חלון(this, tagכללי, sizes);
         }
         #endregion
 
@@ -548,31 +548,31 @@ namespace מחשבון_רמז_2
             add
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_הסטוריה;
+                EventHandler<ריענון_הסטוריהEventArgs> handler = רענון_הסטוריה;
                 do
                 {
-                    handler2 = UpdateHistoryDel;
+                    handler2 = handler;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Combine(handler2, value);
                     // This is a lock-free subscribe. If another thread replaced רענון_הסטוריה between the
                     // read and the swap, CompareExchange returns that newer delegate, and the loop
                     // retries until no change slipped in.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
+                    handler = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
                 }
-                while (!ReferenceEquals(UpdateHistoryDel, handler2));
+                while (!ReferenceEquals(handler, handler2));
             }
             remove
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_הסטוריה;
+                EventHandler<ריענון_הסטוריהEventArgs> handler = רענון_הסטוריה;
                 do
                 {
-                    handler2 = UpdateHistoryDel;
+                    handler2 = handler;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Remove(handler2, value);
                     // Unsubscribe uses the same retry loop, so a handler added or removed at the
                     // same moment on another thread is not lost.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
+                    handler = Interlocked.CompareExchange(ref רענון_הסטוריה, handler3, handler2);
                 }
-                while (!ReferenceEquals(UpdateHistoryDel, handler2));
+                while (!ReferenceEquals(handler, handler2));
             }
         }
         public event EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDelete
@@ -580,28 +580,28 @@ namespace מחשבון_רמז_2
             add
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_ירוק_הסטוריה;
+                EventHandler<ריענון_הסטוריהEventArgs> handler = רענון_מחיקה_הסטוריה;
                 do
                 {
-                    handler2 = UpdateHistoryDel;
+                    handler2 = handler;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Combine(handler2, value);
                     // This is the same retry loop as UpdateHistoryAdd, but it backs
-                    // UpdateHistoryDelete with the field רענון_ירוק_הסטוריה.
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_ירוק_הסטוריה, handler3, handler2);
+                    // UpdateHistoryDelete with the field רענון_מחיקה_הסטוריה.
+                    handler = Interlocked.CompareExchange(ref רענון_מחיקה_הסטוריה, handler3, handler2);
                 }
-                while (!ReferenceEquals(UpdateHistoryDel, handler2));
+                while (!ReferenceEquals(handler, handler2));
             }
             remove
             {
                 EventHandler<ריענון_הסטוריהEventArgs> handler2;
-                EventHandler<ריענון_הסטוריהEventArgs> UpdateHistoryDel = רענון_ירוק_הסטוריה;
+                EventHandler<ריענון_הסטוריהEventArgs> handler = רענון_מחיקה_הסטוריה;
                 do
                 {
-                    handler2 = UpdateHistoryDel;
+                    handler2 = handler;
                     EventHandler<ריענון_הסטוריהEventArgs> handler3 = (EventHandler<ריענון_הסטוריהEventArgs>)Delegate.Remove(handler2, value);
-                    UpdateHistoryDel = Interlocked.CompareExchange(ref רענון_ירוק_הסטוריה, handler3, handler2);
+                    handler = Interlocked.CompareExchange(ref רענון_מחיקה_הסטוריה, handler3, handler2);
                 }
-                while (!ReferenceEquals(UpdateHistoryDel, handler2));
+                while (!ReferenceEquals(handler, handler2));
             }
         }
         private void עמודות(List<string> columnsText)

@@ -145,7 +145,7 @@ namespace מחשבון_רמז_2
             פסוק og = pasuk;
             // Each row is {skip, window text, source, verse text}. The table handlers read
             // SubItems 0 to 3 in that order.
-            List<string[]> mispar = new List<string[]>(); // כאן יישמרו התוצאות
+            List<string[]> תוצאות = new List<string[]>(); // כאן יישמרו התוצאות
             for (int i = 0; i <= words.Count - parseLength; i++)
             {
                 // stop is polled at every level of the loop, so the stop button ends the search
@@ -217,10 +217,10 @@ namespace מחשבון_רמז_2
                             if (rbtnשלא_כסדרן.Checked)
                             {
                                 if (calc.שלא_כסדרן(תוספות_למחלקות.ללא_אותיות_סופיות(beghe), תוספות_למחלקות.ללא_אותיות_סופיות(searchWord)))
-                                    mispar.Add(new string[4] { m.ToString(), leghet, pasuk.Source, pasuk.Text });
+                                    תוצאות.Add(new string[4] { m.ToString(), leghet, pasuk.Source, pasuk.Text });
                             }
                             else
-                                mispar.Add(new string[4] { m.ToString(), leghet, pasuk.Source, pasuk.Text });
+                                תוצאות.Add(new string[4] { m.ToString(), leghet, pasuk.Source, pasuk.Text });
                     }
                 }
             }
@@ -228,7 +228,7 @@ namespace מחשבון_רמז_2
             // stop as well, so the hits found so far are still shown.
             Monitor.Enter(lockerTable);
             ניקוי_טבלה(lstדילוגים);
-            הוספה_לטבלה_מהטרד(pbarדילוגים, mispar, lstדילוגים, lblNumמספר_תוצאות_דילוגים);
+            הוספה_לטבלה_מהטרד(pbarדילוגים, תוצאות, lstדילוגים, lblNumמספר_תוצאות_דילוגים);
             Monitor.Exit(lockerTable);
             // Gematria runs only after the skip search, on the same thread and from the original
             // verse.
@@ -238,7 +238,7 @@ namespace מחשבון_רמז_2
 
         private void חישוב_גימטריה(string text, int parseLength, string searchWord, string[] sfarim, פסוק pasuk, List<string> words)
         {
-            List<string[]> mispar = new List<string[]>();
+            List<string[]> תוצאות = new List<string[]>();
             int number;
             // A numeric search word is taken as the target value itself. Any other word is valued
             // with calc.רגיל under Rules.
@@ -294,7 +294,7 @@ namespace מחשבון_רמז_2
                         break;
                     g = calc.רגיל(rowTrying,Rules);
                     if (g == number)
-                        mispar.Add(new string[4] { "גימטריה", rowTrying, pasuk.Source, pasuk.Text });
+                        תוצאות.Add(new string[4] { "גימטריה", rowTrying, pasuk.Source, pasuk.Text });
                     count++;
                 }
                 // Checked after each start word. The table is still filled with the hits found so
@@ -303,7 +303,7 @@ namespace מחשבון_רמז_2
                     break;
             }
             ניקוי_טבלה(lstגימטריה);
-            הוספה_לטבלה_מהטרד(pbarגימטריה, mispar, lstגימטריה, lblNumמספר_תוצאות_גימטריה);
+            הוספה_לטבלה_מהטרד(pbarגימטריה, תוצאות, lstגימטריה, lblNumמספר_תוצאות_גימטריה);
         }
         #endregion
 
@@ -465,16 +465,16 @@ namespace מחשבון_רמז_2
             }
             lblNum.Text = gimatria.ToString();
         }
-        private void הוספה_לטבלה_מהטרד(ProgressBar pbar, List<string[]> mispar, ListView lst, Label lblNum)
+        private void הוספה_לטבלה_מהטרד(ProgressBar pbar, List<string[]> תוצאות, ListView lst, Label lblNum)
         {
             if (InvokeRequired)
             {
-                Invoke((MethodInvoker)delegate { הוספה_לטבלה_מהטרד(pbar, mispar, lst, lblNum); });
+                Invoke((MethodInvoker)delegate { הוספה_לטבלה_מהטרד(pbar, תוצאות, lst, lblNum); });
                 return;
             }
             pbar.Value = 0;
             // Rows come in with newShow false, so they are not added to AllPsukim.
-            foreach (var x in mispar)
+            foreach (var x in תוצאות)
                 הוספה_לטבלה(x, lst, false);
             lblNum.Text = lst.Items.Count.ToString();
             // Gematria is the last pass, so filling its table ends the search and re-enables the

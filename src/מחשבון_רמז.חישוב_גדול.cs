@@ -31,19 +31,19 @@ namespace מחשבון_רמז_2
         /// <summary>
         /// Reverts highlight of a CheckBox (changes colors)
         /// </summary>
-        /// <param name="lblNum">CheckBox to revert</param>
-        private void ביטול_הבלטת_חישוב(CheckBox lblNum)
+        /// <param name="cbx">CheckBox to revert</param>
+        private void ביטול_הבלטת_חישוב(CheckBox cbx)
         {
             if (InvokeRequired)
             {
                 // Same pattern as הבלטת_חישוב: run on the UI thread, wait for it, and skip the
                 // body on the worker.
-                Invoke(new MethodInvoker(() => { ביטול_הבלטת_חישוב(lblNum); }));
+                Invoke(new MethodInvoker(() => { ביטול_הבלטת_חישוב(cbx); }));
                 return;
             }
             // This restores whatever color the latest הבלטת_חישוב saved, so it gives back the
             // right color only when it pairs with the most recent highlight of this same box.
-            lblNum.BackColor = color;
+            cbx.BackColor = color;
         }
 
         /// <summary>

@@ -16,8 +16,8 @@ namespace מחשבון_רמז_2
         private void מילוי_ערכים_חסרים()
         {
             // יצירת ערכי המילים
-            List<ערך_הסטוריה> words_values = new List<ערך_הסטוריה>();
-            List<ערך_הסטוריה> wordWords_values = new List<ערך_הסטוריה>();
+            List<ערך_הסטוריה> newNumHistory = new List<ערך_הסטוריה>();
+            List<ערך_הסטוריה> newWordsHistory = new List<ערך_הסטוריה>();
 
             // The texts come from the current numHistory while a separate list is built. Replacing
             // numHistory before this loop ends would make the Find lookup search the new,
@@ -91,7 +91,7 @@ namespace מחשבון_רמז_2
                 current.TypeAndValue.Add(new סוג() { Type = "רגיל ישר והפוך" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("רגיל ישר והפוך", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "משולש ישר והפוך" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("משולש ישר והפוך", word, מספר_או_מילה.מספר, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "רגיל + משולש ישר והפוך" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("רגיל + משולש ישר והפוך", word, מספר_או_מילה.מספר, Rules) });
-                words_values.Add(current);
+                newNumHistory.Add(current);
             }
             // The letter history gets only "טקסט" plus the methods whose result is text. Every
             // call passes מספר_או_מילה.מילה, and no "מקור" value is kept here.
@@ -120,12 +120,12 @@ namespace מחשבון_רמז_2
                 current.TypeAndValue.Add(new סוג() { Type = "א\"ל - ב\"ם" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("א\"ל - ב\"ם", word, מספר_או_מילה.מילה, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "אי\"ק - בכ\"ר" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("אי\"ק - בכ\"ר", word, מספר_או_מילה.מילה, Rules) });
                 current.TypeAndValue.Add(new סוג() { Type = "אח\"ס - בט\"ע" }, new ערך() { Value = calc.הוספת_ערך_להסטוריה("אח\"ס - בט\"ע", word, מספר_או_מילה.מילה, Rules) });
-                wordWords_values.Add(current);
+                newWordsHistory.Add(current);
             }
             // The recomputed lists replace the old ones. Any value the old entries held under
             // other keys is dropped.
-            numHistory = words_values;
-            wordsHistory = wordWords_values;
+            numHistory = newNumHistory;
+            wordsHistory = newWordsHistory;
         }
 
         /// <summary>

@@ -269,7 +269,7 @@ namespace מחשבון_רמז_2
                     {
                         // The event fires before removal, so handlers get the item's index while
                         // it is still in the table.
-                        רענון_ירוק_הסטוריה?.Invoke(this, new ריענון_הסטוריהEventArgs(row, מספר_או_מילה.מספר,
+                        רענון_מחיקה_הסטוריה?.Invoke(this, new ריענון_הסטוריהEventArgs(row, מספר_או_מילה.מספר,
                             lstהסטוריה_מספרים.Items.IndexOf(lstהסטוריה_מספרים.SelectedItems[0])));
                     }
                     catch
@@ -290,7 +290,7 @@ namespace מחשבון_רמז_2
                     ערך_הסטוריה row = wordsHistory.Find(r => r.Word == lstהסטוריה_אותיות.SelectedItems[0].Text);
                     try
                     {
-                        רענון_ירוק_הסטוריה?.Invoke(this, new ריענון_הסטוריהEventArgs(row, מספר_או_מילה.מילה,
+                        רענון_מחיקה_הסטוריה?.Invoke(this, new ריענון_הסטוריהEventArgs(row, מספר_או_מילה.מילה,
                             lstהסטוריה_אותיות.Items.IndexOf(lstהסטוריה_אותיות.SelectedItems[0])));
                     }
                     catch { }
