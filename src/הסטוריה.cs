@@ -232,8 +232,7 @@ namespace מחשבון_רמז_2
             }
             // The dialog gets every column header, hidden ones too, and the full history lists
             // rather than only the rows shown after filtering.
-            בחר_עמודות בחר_עמודות = new בחר_עמודות(mnumColomns, mWordsColomns, NumHistory, WordsHistory);
-            בחר_עמודות.ShowDialog();
+            new בחר_עמודות(mnumColomns, mWordsColomns, NumHistory, WordsHistory).ShowDialog();
 
 
 

@@ -2619,8 +2619,7 @@ namespace מחשבון_רמז_2
 
         public List<string> צירופים_למילה(string word)
         {
-            char[] wordArr = word.ToCharArray();
-            return GetPer(wordArr);
+            return GetPer(word.ToCharArray());
         }
 
         private void Swap(ref char a, ref char b)
@@ -2634,8 +2633,7 @@ namespace מחשבון_רמז_2
         private List<string> GetPer(char[] list)
         {
             var lst = new List<string>();
-            int x = list.Length - 1;
-            return GetPer(list, 0, x, lst);
+            return GetPer(list, 0, list.Length - 1, lst);
         }
 
         private List<string> GetPer(char[] list, int k, int m, List<string> lst)
@@ -2950,8 +2948,7 @@ namespace מחשבון_רמז_2
                         Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-us");
                         BinaryFormatter formatter = new BinaryFormatter();
                         formatter.Binder = new סוגי_שמירה();
-                        object sg = formatter.Deserialize(stream);
-                        SaveG = (שמירה)sg;
+                        SaveG = (שמירה)formatter.Deserialize(stream);
                         if (SaveG.History != null)
                         {
                             SaveG.NewNumHistory = SaveG.History.החלפת_סוג_שמירה();

@@ -74,8 +74,7 @@ namespace מחשבון_רמז_2
             // Gathering runs off the UI thread so the form stays responsive during a long range.
             // Results reach the controls through סיום_חיפוש, which marshals itself back with
             // Invoke.
-            Thread myThread = new Thread(delegate () { הצגThread(start, end, lestPas); });
-            myThread.Start();
+            new Thread(delegate () { הצגThread(start, end, lestPas); }).Start();
         }
         private void הצגThread(פסוק start, פסוק end, bool lestPas)
         {

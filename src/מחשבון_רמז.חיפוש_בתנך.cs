@@ -610,8 +610,7 @@ namespace מחשבון_רמז_2
         {
             if (newShow)
                 AllPsukim.Add(items);
-            ListViewItem it = new ListViewItem(items);
-            lst.Items.Add(it);
+            lst.Items.Add(new ListViewItem(items));
         }
     }
 }

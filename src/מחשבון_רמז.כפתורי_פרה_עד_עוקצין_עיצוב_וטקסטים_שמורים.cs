@@ -197,8 +197,7 @@ namespace מחשבון_רמז_2
             int counter = 1;
             foreach (string c in combinations)
             {
-                ListViewItem f = new ListViewItem(new string[] { counter.ToString(), c.אותיות_סופיות_רק_בסוף() });
-                lstצירופים.Items.Add(f);
+                lstצירופים.Items.Add(new ListViewItem(new string[] { counter.ToString(), c.אותיות_סופיות_רק_בסוף() }));
                 counter++;
             }
         }
@@ -230,10 +229,8 @@ namespace מחשבון_רמז_2
 
         void tsגודל_SelectedIndexChanged(object sender, EventArgs e)
         {
-            float size = rtxtטקסטים_שמורים.Font.Size;
-            // The size read on the line above is always overwritten. float.Parse throws if the box
-            // text is not a number in the current culture.
-            size = float.Parse(tsגודל.Text);
+            // float.Parse throws if the box text is not a number in the current culture.
+            float size = float.Parse(tsגודל.Text);
             rtxtטקסטים_שמורים.Font = new Font(rtxtטקסטים_שמורים.Font.Name, size, rtxtטקסטים_שמורים.Font.Style, rtxtטקסטים_שמורים.Font.Unit);
         }
 

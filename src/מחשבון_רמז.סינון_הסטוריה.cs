@@ -26,8 +26,7 @@ namespace מחשבון_רמז_2
                 {
                     // If the same word appears more than once, this takes the values of the first
                     // matching entry for each occurrence.
-                    Dictionary<סוג, ערך> val = numHistory.FirstOrDefault(w => w.Word == word).TypeAndValue;
-                    הוספת_שורה_לטבלה(val, lstהסטוריה_מספרים);
+                    הוספת_שורה_לטבלה(numHistory.FirstOrDefault(w => w.Word == word).TypeAndValue, lstהסטוריה_מספרים);
                 }
             }
 

@@ -803,8 +803,7 @@ namespace מחשבון_רמז_2
         /// </summary>
         private void פסוק_לטקסט(object sender, EventArgs e)
         {
-            RichTextBox שלב1 = rtxtטקסט;
-            שלב1.Text += rtxtפסוק.Text + " ";
+            rtxtטקסט.Text += rtxtפסוק.Text + " ";
             txtמקור.Text = txtמקור_פסוק.Text;
         }
 
@@ -850,8 +849,7 @@ namespace מחשבון_רמז_2
         /// </summary>
         private void btnהעלה_פסוק_Click(object sender, EventArgs e)
         {
-            RichTextBox שלב1 = rtxtטקסט;
-            שלב1.Text += rtxtפסוק.Text + " ";
+            rtxtטקסט.Text += rtxtפסוק.Text + " ";
         }
     }
 }

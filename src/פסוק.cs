@@ -25,8 +25,7 @@ namespace מחשבון_רמז_2
 			var r = new רשימות();
 
 			var pas = pasuk;
-			var newPasuk = r.מספר_לאותיות(1 + r.אותיות_למספר(pas.Pasuk));
-			pas.Pasuk = newPasuk;
+			pas.Pasuk = r.מספר_לאותיות(1 + r.אותיות_למספר(pas.Pasuk));
 			pas.Text = ranach.פסוק_או_משנה(pas.Sefer, pas.Perek, pas.Pasuk);
 			pas.Source = pas.ToString();
 			if (פסוק_קיים(pas))
