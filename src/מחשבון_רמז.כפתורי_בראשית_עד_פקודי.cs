@@ -1,6 +1,5 @@
 /*
- * Declares the Form part of מחשבון_רמז with the click handlers for the Genesis and Exodus
- * portions. Only one partial part has to name Form as the base class, and this is that part. Each
+ * Declares a part of מחשבון_רמז with the click handlers for the Genesis and Exodus portions. Each
  * handler fills two פסוק records through an object initializer and passes the opening record, then
  * the closing record, to הצג with true. Sefer, Perek and Pasuk are Hebrew strings, and Text is the
  * full voiced and accented verse. The handlers share no state and can run in any order, but their

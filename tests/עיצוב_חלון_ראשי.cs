@@ -10,7 +10,8 @@ using Xunit;
 namespace מחשבון_רמז_2.Tests
 {
     /// <summary>
-    /// The main window's designer Parts 9, 10 and 14 and its resources, driven as a user would.
+    /// The main window's icon and toolbar images, the add panel's spelling box and the האזינו button,
+    /// driven as a user would.
     /// </summary>
     public class עיצוב_חלון_ראשי : IClassFixture<חלון_ראשי_מוצג>
     {
