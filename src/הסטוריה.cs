@@ -157,7 +157,7 @@ namespace מחשבון_רמז_2
 
         private void הסטוריה_SizeChanged(object sender, EventArgs e)
         {
-            גובה_חלון_וטאב volue = new גובה_חלון_וטאב
+            גובה_חלון_וטאב sizes = new גובה_חלון_וטאב
             {
                 HeighTag = heighTag,
                 WidthTag = widthTag,
@@ -166,7 +166,7 @@ namespace מחשבון_רמז_2
             };
             // The stored starting sizes are passed each time, so every resize is worked out from
             // the designer layout.
-            תוספות_למחלקות.שינוי_גודל_חלון(this, tabהסטוריה, volue);
+            תוספות_למחלקות.שינוי_גודל_חלון(this, tabהסטוריה, sizes);
         }
         #endregion
 

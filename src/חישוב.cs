@@ -2696,8 +2696,7 @@ namespace מחשבון_רמז_2
 
         public Tuple<string, string, string> הבא_פסוק(int num)
         {
-            פסוקי_התורה_בינו tori = new פסוקי_התורה_בינו();
-            return tori.פסוק_בינו(num);
+            return new פסוקי_התורה_בינו().פסוק_בינו(num);
         }
 
         public bool שלא_כסדרן(string jumpWord, string checkWord)
